@@ -1468,6 +1468,12 @@ namespace Share_to_Speech
             set => AddOrUpdateValue("AudioFormat", value);
         }
 
+        public enum VoiceProviders
+        {
+            Android,
+            Microsoft
+        }
+
         public static int VoiceProvider
         {
             get => GetValueOrDefault("VoiceProvider", 0);

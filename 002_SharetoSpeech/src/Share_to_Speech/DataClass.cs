@@ -24,11 +24,9 @@ using NTextCat;
 using PCLStorage;
 using Plugin.Connectivity;
 using Plugin.Connectivity.Abstractions;
-using Share_to_Speech.Broadcast;
 using Share_to_Speech.Common;
 using Share_to_Speech.Data;
 using Share_to_Speech.Helpers;
-using Share_to_Speech.Views;
 using SQLite;
 using Xamarin.Essentials;
 using Application = Android.App.Application;
@@ -42,6 +40,7 @@ using FileAccess = PCLStorage.FileAccess;
 using Toast = Share_to_Speech.Common.Toast;
 using Environment = System.Environment;
 using ConnectivityManager = Android.Net.ConnectivityManager;
+using Speech_Central_Android;
 
 namespace Share_to_Speech
 {
@@ -826,7 +825,7 @@ namespace Share_to_Speech
             // Shown once, only with headphones connected, no media-key command configured, the app
             // in the foreground, and WorkCount above 3.
             if (AreHeadphonesOn && !AppSettings.HeadphonesSuggestionShown 
-                                && !AppSettings.IsKeySet("NextHeadlinesCommand") && Vmodel.IsInBackground == false
+                                && !AppSettings.IsKeySet("nextHeadlines") && Vmodel.IsInBackground == false
                                 && AppSettings.WorkCount > 3)
             {
                 Xamarin.Essentials.Platform.CurrentActivity.RunOnUiThread(async () =>

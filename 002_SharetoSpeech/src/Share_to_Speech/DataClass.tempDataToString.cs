@@ -15,6 +15,7 @@ using PCLStorage;
 using ShareToSpeech;
 using ShareToSpeech.Common;
 using Share_to_Speech.Data;
+using Speech_Central_Android;
 
 namespace Share_to_Speech
 {

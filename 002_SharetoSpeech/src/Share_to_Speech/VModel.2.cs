@@ -315,7 +315,7 @@ namespace Share_to_Speech
 
                 // Only Speak items remember their paragraph. Reaching or passing the paragraph
                 // count stores 0.
-                if (nowSpeaking.Function == SpeechItem.ItemFunction.Speak)
+                if (nowSpeaking.Function == SpeechItem.ItemFunction.Normal)
                 {
                     if (ParagraphsCount <= value)
                         nowSpeaking.Paragraph = 0;

@@ -9,6 +9,7 @@ using Android.Provider;
 using Share_to_Speech.Common;
 using Share_to_Speech.Data;
 using static Share_to_Speech.Data.SpeechItem;
+using Speech_Central_Android;
 
 namespace Share_to_Speech
 {
@@ -635,8 +636,8 @@ namespace Share_to_Speech
                             selectedItem.OnNowSpeakingChanged();
 
                     // Each normal item longer than 600 seconds adds one to the work count.
-                    if (Item?.Function == ItemFunction.Normal)
-                        if (Item?.LengthSeconds > 600)
+                    if (value?.Function == ItemFunction.Normal)
+                        if (value?.LengthSeconds > 600)
                             AppSettings.WorkCount++;
                 }
 

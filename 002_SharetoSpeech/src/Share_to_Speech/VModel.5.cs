@@ -12,11 +12,8 @@ using Microsoft.WindowsAzure.MobileServices;
 using Xamarin.Essentials;
 using PCLStorage;
 using UtfUnknown;
-using Share_to_Speech.Platforms.Android.Services;
 using System.Runtime.CompilerServices;
-using Share_to_Speech.Pages.MainPages;
 using Microsoft.WindowsAzure.MobileServices.Sync;
-using static Share_to_Speech.App;
 using Share_to_Speech.Data;
 
 namespace Share_to_Speech

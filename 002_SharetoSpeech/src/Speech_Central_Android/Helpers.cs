@@ -9,7 +9,6 @@ using Google.Android.Material.Navigation;
 using AndroidX.RecyclerView.Widget;
 using HtmlAgilityPack;
 using Java.Util;
-using static Speech_Central.Constants;
 using Android.Views;
 using AndroidX.Core.Content;
 using Plugin.InAppBilling;

@@ -14,7 +14,7 @@ using Android.Widget;
 using AndroidX.Core.Content;
 
 using Share_to_Speech.Data;
-using Share_to_Speech.DataClass;
+using static Share_to_Speech.DataClass;
 
 namespace Speech_Central_Android
 {

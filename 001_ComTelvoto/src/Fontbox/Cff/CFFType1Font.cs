@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Telvoto.Fontbox.Cff {
 	[global::Android.Runtime.Register ("com/telvoto/fontbox/cff/CFFType1Font", DoNotGenerateAcw=true)]
-	public partial class CFFType1Font : global::Com.Telvoto.Fontbox.Cff.CFFFont, global::Com.Telvoto.Fontbox.Type1.IEncodedFont {
+	public partial class CFFType1Font : global::Com.Telvoto.Fontbox.Cff.CFFFont, global::Com.Telvoto.Fontbox.IEncodedFont {
 		/// <summary>
 		/// Each callback delegate is built on first registration and kept in a static field, so it
 		/// stays reachable for as long as Java holds the native pointer to it.
@@ -29,7 +29,7 @@ namespace Com.Telvoto.Fontbox.Cff {
 		/// The interface expects the base encoding type. This forwards to the narrower CFFEncoding
 		/// property, so both views make the same Java getEncoding call.
 		/// </summary>
-		global::Com.Telvoto.Fontbox.Encoding.Encoding global::Com.Telvoto.Fontbox.Type1.IEncodedFont.Encoding {
+		global::Com.Telvoto.Fontbox.Encoding.Encoding global::Com.Telvoto.Fontbox.IEncodedFont.Encoding {
 			get { return Encoding; }
 		}
 		internal static new IntPtr class_ref {

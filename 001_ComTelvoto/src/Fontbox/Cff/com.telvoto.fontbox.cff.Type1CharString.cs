@@ -7,7 +7,7 @@ namespace Com.Telvoto.Fontbox.Cff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.fontbox.cff']/class[@name='Type1CharString']"
 	[global::Android.Runtime.Register ("com/telvoto/fontbox/cff/Type1CharString", DoNotGenerateAcw=true)]
-	public partial class Type1CharString : global::Java.Lang.Object {
+	public unsafe partial class Type1CharString : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telvoto.fontbox.cff']/class[@name='Type1CharString']/field[@name='commandCount']"
 		[Register ("commandCount")]
 		protected int CommandCount {

@@ -6,7 +6,7 @@ namespace Com.Telvoto.Fontbox.Ttf
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.fontbox.ttf']/class[@name='TrueTypeFont']"
 	[global::Android.Runtime.Register ("com/telvoto/fontbox/ttf/TrueTypeFont", DoNotGenerateAcw=true)]
-	public class TrueTypeFont : global::Java.Lang.Object, global::Com.Telvoto.Fontbox.Ttf.IFontBoxFont, global::Java.IO.ICloseable {
+	public class TrueTypeFont : global::Java.Lang.Object, global::Com.Telvoto.Fontbox.IFontBoxFont, global::Java.IO.ICloseable {
 		/// <summary>
 		/// Binds to the Java class by its JNI name, which must match the Register attribute on the
 		/// class and the class in the Java library. Method IDs looked up through this object are

@@ -134,6 +134,8 @@ namespace Com.Telvoto.Pdfbox.Cos {
 		/// This is the JNI class reference for the bound Java class. It is internal so that other
 		/// bindings in this assembly can reach it.
 		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telvoto/pdfbox/cos/COSDictionary", typeof (COSDictionary));
+
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

@@ -30,7 +30,6 @@ namespace Com.Telvoto.Pdfbox.Multipdf
 		/// The callback must use this calling convention because the JNI runtime invokes the
 		/// delegate as a native function pointer.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetDocument (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because these references belong to the Java caller's frame.
@@ -68,7 +67,6 @@ namespace Com.Telvoto.Pdfbox.Multipdf
 			return cb_appendFormAsLayer_Lcom_telvoto_pdfbox_pdmodel_PDPage_Lcom_telvoto_pdfbox_pdmodel_graphics_form_PDFormXObject_Lcom_telvoto_harmony_awt_geom_AffineTransform_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_AppendFormAsLayer_Lcom_telvoto_pdfbox_pdmodel_PDPage_Lcom_telvoto_pdfbox_pdmodel_graphics_form_PDFormXObject_Lcom_telvoto_harmony_awt_geom_AffineTransform_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_targetPage, IntPtr native_form, IntPtr native_transform, IntPtr native_layerName)
 		{
 			global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -124,7 +122,6 @@ namespace Com.Telvoto.Pdfbox.Multipdf
 			return cb_importPageAsForm_Lcom_telvoto_pdfbox_pdmodel_PDDocument_Lcom_telvoto_pdfbox_pdmodel_PDPage_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_ImportPageAsForm_Lcom_telvoto_pdfbox_pdmodel_PDDocument_Lcom_telvoto_pdfbox_pdmodel_PDPage_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceDoc, IntPtr native_page)
 		{
 			global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -163,7 +160,6 @@ namespace Com.Telvoto.Pdfbox.Multipdf
 			return cb_importPageAsForm_Lcom_telvoto_pdfbox_pdmodel_PDDocument_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_ImportPageAsForm_Lcom_telvoto_pdfbox_pdmodel_PDDocument_I (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceDoc, int pageNumber)
 		{
 			global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -200,7 +196,6 @@ namespace Com.Telvoto.Pdfbox.Multipdf
 			return cb_wrapInSaveRestore_Lcom_telvoto_pdfbox_pdmodel_PDPage_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_WrapInSaveRestore_Lcom_telvoto_pdfbox_pdmodel_PDPage_ (IntPtr jnienv, IntPtr native__this, IntPtr native_page)
 		{
 			global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Multipdf.LayerUtility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -11,7 +11,7 @@ namespace Com.Telvoto.Pdfbox.Multipdf
     /// is generated for it, so the existing Java class is used as is.
     /// </summary>
     [Register("com/telvoto/pdfbox/multipdf/Splitter", DoNotGenerateAcw = true)]
-    public class Splitter : Java.Lang.Object
+    public unsafe class Splitter : Java.Lang.Object
     {
         /// <summary>
         /// Caches the JNI class and method lookups used by every call below. typeof(Splitter) lets

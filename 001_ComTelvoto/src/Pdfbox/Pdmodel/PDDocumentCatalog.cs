@@ -142,7 +142,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getAcroForm = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAcroForm);
 			return cb_getAcroForm;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetAcroForm (IntPtr jnienv, IntPtr native__this)
 		{
 			// Java enters here when it calls getAcroForm on an object whose managed type overrides
@@ -161,7 +160,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setAcroForm_Lcom_telvoto_pdfbox_pdmodel_interactive_form_PDAcroForm_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetAcroForm_Lcom_telvoto_pdfbox_pdmodel_interactive_form_PDAcroForm_ (IntPtr jnienv, IntPtr native__this, IntPtr native_acroForm)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -206,7 +204,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getActions = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetActions);
 			return cb_getActions;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetActions (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -223,7 +220,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setActions_Lcom_telvoto_pdfbox_pdmodel_interactive_action_PDDocumentCatalogAdditionalActions_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetActions_Lcom_telvoto_pdfbox_pdmodel_interactive_action_PDDocumentCatalogAdditionalActions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_actions)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -257,7 +253,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getCOSObject = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCOSObject);
 			return cb_getCOSObject;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetCOSObject (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -285,7 +280,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getDests = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDests);
 			return cb_getDests;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetDests (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -308,7 +302,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getDocumentOutline = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentOutline);
 			return cb_getDocumentOutline;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetDocumentOutline (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -323,7 +316,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setDocumentOutline_Lcom_telvoto_pdfbox_pdmodel_interactive_documentnavigation_outline_PDDocumentOutline_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetDocumentOutline_Lcom_telvoto_pdfbox_pdmodel_interactive_documentnavigation_outline_PDDocumentOutline_ (IntPtr jnienv, IntPtr native__this, IntPtr native_outlines)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -359,7 +351,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getLanguage = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLanguage);
 			return cb_getLanguage;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetLanguage (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -376,7 +367,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setLanguage_Ljava_lang_String_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetLanguage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_language)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -417,7 +407,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getMarkInfo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMarkInfo);
 			return cb_getMarkInfo;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetMarkInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -432,7 +421,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setMarkInfo_Lcom_telvoto_pdfbox_pdmodel_documentinterchange_logicalstructure_PDMarkInfo_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetMarkInfo_Lcom_telvoto_pdfbox_pdmodel_documentinterchange_logicalstructure_PDMarkInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_markInfo)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -465,7 +453,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getMetadata = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMetadata);
 			return cb_getMetadata;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetMetadata (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -480,7 +467,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setMetadata_Lcom_telvoto_pdfbox_pdmodel_common_PDMetadata_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetMetadata_Lcom_telvoto_pdfbox_pdmodel_common_PDMetadata_ (IntPtr jnienv, IntPtr native__this, IntPtr native_meta)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -515,7 +501,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getNames = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetNames);
 			return cb_getNames;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetNames (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -530,7 +515,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setNames_Lcom_telvoto_pdfbox_pdmodel_PDDocumentNameDictionary_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetNames_Lcom_telvoto_pdfbox_pdmodel_PDDocumentNameDictionary_ (IntPtr jnienv, IntPtr native__this, IntPtr native_names)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -564,7 +548,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getOCProperties = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOCProperties);
 			return cb_getOCProperties;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetOCProperties (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -579,7 +562,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setOCProperties_Lcom_telvoto_pdfbox_pdmodel_graphics_optionalcontent_PDOptionalContentProperties_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetOCProperties_Lcom_telvoto_pdfbox_pdmodel_graphics_optionalcontent_PDOptionalContentProperties_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ocProperties)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -614,7 +596,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getOpenAction = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOpenAction);
 			return cb_getOpenAction;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetOpenAction (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -629,7 +610,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setOpenAction_Lcom_telvoto_pdfbox_pdmodel_common_PDDestinationOrAction_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetOpenAction_Lcom_telvoto_pdfbox_pdmodel_common_PDDestinationOrAction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_action)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -670,7 +650,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getOutputIntents = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOutputIntents);
 			return cb_getOutputIntents;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetOutputIntents (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -687,7 +666,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setOutputIntents_Ljava_util_List_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetOutputIntents_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_outputIntents)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -732,7 +710,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getPageLabels = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPageLabels);
 			return cb_getPageLabels;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetPageLabels (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -747,7 +724,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setPageLabels_Lcom_telvoto_pdfbox_pdmodel_common_PDPageLabels_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetPageLabels_Lcom_telvoto_pdfbox_pdmodel_common_PDPageLabels_ (IntPtr jnienv, IntPtr native__this, IntPtr native_labels)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -781,7 +757,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getPageLayout = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPageLayout);
 			return cb_getPageLayout;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetPageLayout (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -796,7 +771,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setPageLayout_Lcom_telvoto_pdfbox_pdmodel_PageLayout_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetPageLayout_Lcom_telvoto_pdfbox_pdmodel_PageLayout_ (IntPtr jnienv, IntPtr native__this, IntPtr native_layout)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -834,7 +808,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getPageMode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPageMode);
 			return cb_getPageMode;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetPageMode (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -849,7 +822,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setPageMode_Lcom_telvoto_pdfbox_pdmodel_PageMode_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetPageMode_Lcom_telvoto_pdfbox_pdmodel_PageMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -886,7 +858,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getPages = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPages);
 			return cb_getPages;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetPages (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -909,7 +880,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getStructureTreeRoot = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetStructureTreeRoot);
 			return cb_getStructureTreeRoot;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetStructureTreeRoot (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -924,7 +894,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setStructureTreeRoot_Lcom_telvoto_pdfbox_pdmodel_documentinterchange_logicalstructure_PDStructureTreeRoot_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetStructureTreeRoot_Lcom_telvoto_pdfbox_pdmodel_documentinterchange_logicalstructure_PDStructureTreeRoot_ (IntPtr jnienv, IntPtr native__this, IntPtr native_treeRoot)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -959,7 +928,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getThreads = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetThreads);
 			return cb_getThreads;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetThreads (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -982,7 +950,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getURI = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetURI);
 			return cb_getURI;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetURI (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -997,7 +964,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setURI_Lcom_telvoto_pdfbox_pdmodel_interactive_action_PDURIDictionary_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetURI_Lcom_telvoto_pdfbox_pdmodel_interactive_action_PDURIDictionary_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1032,7 +998,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getVersion = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetVersion);
 			return cb_getVersion;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetVersion (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1049,7 +1014,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setVersion_Ljava_lang_String_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetVersion_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_version)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1088,7 +1052,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 				cb_getViewerPreferences = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetViewerPreferences);
 			return cb_getViewerPreferences;
 		}
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static IntPtr n_GetViewerPreferences (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1103,7 +1066,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setViewerPreferences_Lcom_telvoto_pdfbox_pdmodel_interactive_viewerpreferences_PDViewerPreferences_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetViewerPreferences_Lcom_telvoto_pdfbox_pdmodel_interactive_viewerpreferences_PDViewerPreferences_ (IntPtr jnienv, IntPtr native__this, IntPtr native_prefs)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1143,7 +1105,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_addOutputIntent_Lcom_telvoto_pdfbox_pdmodel_graphics_color_PDOutputIntent_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_AddOutputIntent_Lcom_telvoto_pdfbox_pdmodel_graphics_color_PDOutputIntent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_outputIntent)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -1178,7 +1139,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel {
 			return cb_setThreads_Ljava_util_List_;
 		}
 
-		[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 		static void n_SetThreads_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_threads)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Telvoto.Pdfbox.Pdmodel.PDDocumentCatalog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -11,7 +11,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel
     /// wrapper, and that wrapper is what routes Java calls to their overrides.
     /// </summary>
     [Register("com/telvoto/pdfbox/pdmodel/PDPage", DoNotGenerateAcw = true)]
-    public class PDPage : Java.Lang.Object, Com.Telvoto.Pdfbox.Contentstream.IPDContentStream, Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable
+    public unsafe class PDPage : Java.Lang.Object, Com.Telvoto.Pdfbox.Contentstream.IPDContentStream, Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable
     {
         /// <summary>
         /// The type given here is the one InvokeVirtual* compares against, so it must stay

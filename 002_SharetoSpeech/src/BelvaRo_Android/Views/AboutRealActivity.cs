@@ -14,6 +14,7 @@ using System;
 using System.Threading.Tasks;
 using Application = Android.App.Application;
 using PowerManager = Android.OS.PowerManager;
+using Speech_Central_Android;
 
 namespace BelvaRo_Android.Views
 {

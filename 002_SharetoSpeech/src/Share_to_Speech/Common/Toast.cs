@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using PCLStorage;
+using Speech_Central_Android;
 
 namespace Share_to_Speech.Common
 {

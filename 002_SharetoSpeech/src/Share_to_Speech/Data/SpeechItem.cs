@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using Android.Widget;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using Speech_Central_Android;
 
 namespace Share_to_Speech.Data
 {
@@ -762,7 +763,8 @@ namespace Share_to_Speech.Data
         {
             Normal,
             Interactive,
-            Annotation
+            Annotation,
+            GetText
         }
 
         /// <summary>

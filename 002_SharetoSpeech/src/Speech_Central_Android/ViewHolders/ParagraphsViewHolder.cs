@@ -383,7 +383,7 @@ namespace Speech_Central_Android.ViewHolders
                 // Save
                 e.Menu.FindItem(Resource.Id.RecyclerMenuSaveImageToGallery).SetVisible(!thisParagraph.IsSubFeed);
             }
-            else if (Share_to_Speech.DataClass.Vmodel.NowSpeakingItem.Function == Share_to_Speech.SpeechItemFunction.GetText)
+            else if (Share_to_Speech.DataClass.Vmodel.NowSpeakingItem.Function == Share_to_Speech.Data.SpeechItem.ItemFunction.GetText)
             {
                 Xamarin.Essentials.Platform.CurrentActivity.MenuInflater.Inflate(Resource.Layout.RecyclerNetMenu, e.Menu);
                 // Share

@@ -4,6 +4,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using Share_to_Speech;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

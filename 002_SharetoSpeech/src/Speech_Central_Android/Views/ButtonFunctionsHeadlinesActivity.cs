@@ -6,6 +6,7 @@ using Speech_Central_Android.Adapters;
 using Share_to_Speech;
 using System;
 using System.Linq;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

@@ -4,7 +4,7 @@ using Android.Widget;
 using Android.Views;
 using System.Threading.Tasks;
 using System;
-using Speech_Central_Android.Base;
+using BelvaRo_Android.Views;
 using Share_to_Speech;
 
 namespace Speech_Central_Android.Views

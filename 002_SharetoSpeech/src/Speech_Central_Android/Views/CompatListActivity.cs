@@ -3,6 +3,7 @@ using Android.App;
 using Android.Runtime;
 using Android.Content;
 using Android.Widget;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

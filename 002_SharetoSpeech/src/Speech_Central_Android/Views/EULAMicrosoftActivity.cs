@@ -7,6 +7,7 @@ using System.IO;
 using Xamarin.Essentials;
 using System.Reflection;
 using System.Threading.Tasks;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

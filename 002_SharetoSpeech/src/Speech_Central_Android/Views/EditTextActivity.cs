@@ -7,7 +7,6 @@ using Android.Views.Accessibility;
 using Android.Widget;
 using System;
 using System.Threading.Tasks;
-using configs = Share_to_Speech.Configs;
 using DataClass = Share_to_Speech.DataClass;
 
 namespace Speech_Central_Android.Views

@@ -16,6 +16,7 @@ using Share_to_Speech;
 using Share_to_Speech.Data;
 using Share_to_Speech.Helpers;
 using Speech_Central_Android.Adapters;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

@@ -16,6 +16,7 @@ using Android.Content;
 using System.IO;
 using System.ComponentModel;
 using Toast = Share_to_Speech.Common.Toast;
+using BelvaRo_Android.Views;
 
 namespace Speech_Central_Android.Views
 {

@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using Google.Android.Material.BottomSheet;
 using Share_to_Speech;
+using Share_to_Speech.BL;
 
 namespace Speech_Central_Android.Views {
     public class SettingsSheetDialogFragment : BottomSheetDialogFragment {

@@ -40,7 +40,7 @@ namespace Com.Telvoto.Pdfbox.Contentstream.Operator
 
             // Returns early if a handle is already attached, so no second Java exception is
             // created for the same peer.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
                 return;
 
             // The operands list becomes a local reference. The finally block deletes it whether

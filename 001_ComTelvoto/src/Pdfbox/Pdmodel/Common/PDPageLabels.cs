@@ -8,7 +8,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Common {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.common']/class[@name='PDPageLabels']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/common/PDPageLabels", DoNotGenerateAcw=true)]
-	public partial class PDPageLabels : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Cos.ICOSObjectable {
+	public partial class PDPageLabels : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
 
 		/// <summary>
 		/// Ties this wrapper to the Java class by its JNI name. All member lookups below go through

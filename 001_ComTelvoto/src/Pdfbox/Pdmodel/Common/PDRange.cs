@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Common {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.common']/class[@name='PDRange']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/common/PDRange", DoNotGenerateAcw=true)]
-	public partial class PDRange : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Cos.ICOSObjectable {
+	public partial class PDRange : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
 
 		/// <summary>
 		/// Ties this wrapper to the Java PDRange class by its JNI name, which must match exactly

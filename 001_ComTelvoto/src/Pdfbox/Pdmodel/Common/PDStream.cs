@@ -929,7 +929,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Common {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.common']/class[@name='PDStream']/method[@name='toByteArray' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toByteArray", "()[B", "GetToByteArrayHandler")]
-		public virtual unsafe global::Byte[] ToByteArray ()
+		public virtual unsafe global::System.Byte[] ToByteArray ()
 		{
 			const string __id = "toByteArray.()[B";
 			

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Common {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.common']/class[@name='PDTextStream']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/common/PDTextStream", DoNotGenerateAcw=true)]
-	public partial class PDTextStream : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Cos.ICOSObjectable {
+	public partial class PDTextStream : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
 		/// <summary>
 		/// Cached callback delegate for Java-side calls to getAsStream. It is built on the first
 		/// request and reused for every later registration.

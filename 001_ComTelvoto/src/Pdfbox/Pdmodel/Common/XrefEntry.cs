@@ -11,7 +11,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Common
      * This represents an xref entry.
      */
     [global::Android.Runtime.Register("com/telvoto/pdfbox/pdmodel/common/XrefEntry", DoNotGenerateAcw = true)]
-    public class XrefEntry : global::Java.Lang.Object
+    public unsafe class XrefEntry : global::Java.Lang.Object
     {
         /// <summary>
         /// Cached callback delegate for getByteOffset, created once and reused.

@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 using System;
 using Com.Telvoto.Pdfbox.Cos;
 using Org.W3c.Dom;

@@ -6,7 +6,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Font
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.font']/class[@name='PDFontDescriptor']"
 	[Register ("com/telvoto/pdfbox/pdmodel/font/PDFontDescriptor", DoNotGenerateAcw=true)]
-	public sealed class PDFontDescriptor : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable, global::Java.Interop.IJavaPeerable {
+	public sealed unsafe class PDFontDescriptor : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The handle of the Java class object, taken from the shared peer members, so the class is
 		/// never looked up separately here.

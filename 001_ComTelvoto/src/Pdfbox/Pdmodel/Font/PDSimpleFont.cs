@@ -8,7 +8,7 @@ using Java.Interop;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Font {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.font']/class[@name='PDSimpleFont']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/font/PDSimpleFont", DoNotGenerateAcw=true)]
-	public abstract class PDSimpleFont : global::Com.Telvoto.Pdfbox.Pdmodel.Font.PDFont {
+	public abstract unsafe class PDSimpleFont : global::Com.Telvoto.Pdfbox.Pdmodel.Font.PDFont {
 
 		/// <summary>
 		/// These cached delegates carry calls from Java into managed code. Each Get…Handler creates

@@ -117,7 +117,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_getCOSObject;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetCOSObject (IntPtr jnienv, IntPtr native__this)
 		{
 			// Java owns the incoming references for the duration of the call, so neither is taken
@@ -158,7 +157,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_isMarked;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsMarked (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -175,7 +173,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_setMarked_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetMarked_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -214,7 +211,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_isSuspect;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsSuspect (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -229,7 +225,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_setSuspect_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetSuspect_Z (IntPtr jnienv, IntPtr native__this, bool suspect)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -265,7 +260,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_setUserProperties_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetUserProperties_Z (IntPtr jnienv, IntPtr native__this, bool userProps)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -294,7 +288,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_usesUserProperties;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_UsesUserProperties (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -108,7 +108,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_getCOSObject;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetCOSObject (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -141,7 +140,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_getReferencedObject;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetReferencedObject (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -178,7 +176,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_setReferencedObject_Lcom_telvoto_pdfbox_pdmodel_graphics_PDXObject_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetReferencedObject_Lcom_telvoto_pdfbox_pdmodel_graphics_PDXObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xobject)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -220,7 +217,6 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure {
 			return cb_setReferencedObject_Lcom_telvoto_pdfbox_pdmodel_interactive_annotation_PDAnnotation_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetReferencedObject_Lcom_telvoto_pdfbox_pdmodel_interactive_annotation_PDAnnotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference __this = global::Java.Lang.Object.GetObject<global::Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Logicalstructure.PDObjectReference> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

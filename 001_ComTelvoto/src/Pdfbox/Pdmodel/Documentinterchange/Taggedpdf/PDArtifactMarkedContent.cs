@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Telvoto.Pdfbox.Cos;
 using Com.Telvoto.Pdfbox.Pdmodel.Common;
 

@@ -10,7 +10,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Documentinterchange.Taggedpdf {
 	/// com/telvoto/pdfbox/pdmodel/documentinterchange/taggedpdf/PDFourColours
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/documentinterchange/taggedpdf/PDFourColours", DoNotGenerateAcw=true)]
-	public class PDFourColours : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
+	public unsafe class PDFourColours : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
 		/// <summary>
 		/// Binds this wrapper to the Java class by its JNI name, which must match the Register
 		/// attribute on the class. Every constructor, getter and setter below looks up its Java

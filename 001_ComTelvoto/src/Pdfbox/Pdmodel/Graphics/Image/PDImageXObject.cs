@@ -8,7 +8,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.graphics.image']/class[@name='PDImageXObject']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/graphics/image/PDImageXObject", DoNotGenerateAcw=true)]
-	public sealed class PDImageXObject : global::Com.Telvoto.Pdfbox.Pdmodel.Graphics.PDXObject, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable, global::Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image.IPDImage {
+	public sealed unsafe class PDImageXObject : global::Com.Telvoto.Pdfbox.Pdmodel.Graphics.PDXObject, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable, global::Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image.IPDImage {
 		/// <summary>
 		/// This is the Java class handle held by _members. It is shared across all uses, so callers
 		/// must never delete it.

@@ -17,7 +17,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Graphics.Pattern
     /// and _members below uses the same string.
     /// </summary>
     [Register("com/telvoto/pdfbox/pdmodel/graphics/pattern/PDTilingPattern", DoNotGenerateAcw = true)]
-    public class PDTilingPattern
+    public unsafe class PDTilingPattern
         : PDAbstractPattern, IPDContentStream
     {
         /// <summary>

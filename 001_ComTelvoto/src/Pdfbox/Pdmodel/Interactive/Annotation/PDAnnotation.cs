@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Annotation {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.interactive.annotation']/class[@name='PDAnnotation']"
 	[global::Android.Runtime.Register ("com/telvoto/pdfbox/pdmodel/interactive/annotation/PDAnnotation", DoNotGenerateAcw=true)]
-	public abstract class PDAnnotation : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
+	public abstract unsafe class PDAnnotation : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.ICOSObjectable {
 		/// <summary>
 		/// Binds an existing Java class to a managed peer; every member forwards to Java, so no
 		/// annotation state is cached on the managed side. This table resolves the Java class and
@@ -1414,7 +1414,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Annotation {
 				// reference from StartCreateInstance is handed over and released once the peer
 				// holds its own reference.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only in this second step, after the handle is
 				// registered. Virtual calls made from the Java constructor can therefore already
@@ -1439,7 +1439,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Annotation {
 				// decides what an absent dictionary means.
 				__args [0] = new JniArgumentValue ((object) dict == null ? IntPtr.Zero : ((global::Java.Lang.Object) dict).Handle);
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("(Lcom/telvoto/pdfbox/cos/COSDictionary;)V", GetType (), __args),
+						_members.InstanceMethods.StartCreateInstance ("(Lcom/telvoto/pdfbox/cos/COSDictionary;)V", GetType (), __args).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telvoto/pdfbox/cos/COSDictionary;)V", this, __args);
 			} finally {

@@ -12,7 +12,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Digitalsignature.Visible
     /// class is emitted for it, and only managed subclasses get one.
     /// </summary>
     [Register("com/telvoto/pdfbox/pdmodel/interactive/digitalsignature/visible/PDVisibleSigProperties", DoNotGenerateAcw = true)]
-    public class PDVisibleSigProperties : Java.Lang.Object
+    public unsafe class PDVisibleSigProperties : Java.Lang.Object
     {
         /// <summary>
         /// Every method lookup below uses a "name.signature" string resolved against this class. A

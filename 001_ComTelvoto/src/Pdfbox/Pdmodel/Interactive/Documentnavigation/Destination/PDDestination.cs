@@ -6,7 +6,7 @@ using System;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Destination {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.interactive.documentnavigation.destination']/class[@name='PDDestination']"
 	[Register ("com/telvoto/pdfbox/pdmodel/interactive/documentnavigation/destination/PDDestination", DoNotGenerateAcw=true)]
-	public abstract partial class PDDestination : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.IPDDestinationOrAction {
+	public abstract unsafe partial class PDDestination : global::Java.Lang.Object, global::Com.Telvoto.Pdfbox.Pdmodel.Common.IPDDestinationOrAction {
 
 		internal static IntPtr class_ref {
 			get {

@@ -5,7 +5,7 @@ namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.interactive.documentnavigation.outline']/class[@name='PDOutlineItem']"
 	[global::Android.Runtime.Register("com/telvoto/pdfbox/pdmodel/interactive/documentnavigation/outline/PDOutlineItem", DoNotGenerateAcw=true)]
-	public sealed partial class PDOutlineItem : global::Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline.PDOutlineNode
+	public sealed unsafe partial class PDOutlineItem : global::Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline.PDOutlineNode
 	{
 		/// <summary>
 		/// Hides the base class_ref so this type resolves to its own Java class handle, taken from

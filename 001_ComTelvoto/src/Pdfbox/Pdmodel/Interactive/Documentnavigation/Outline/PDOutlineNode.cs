@@ -6,7 +6,7 @@ using System;
 namespace Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telvoto.pdfbox.pdmodel.interactive.documentnavigation.outline']/class[@name='PDOutlineNode']"
 	[Register ("com/telvoto/pdfbox/pdmodel/interactive/documentnavigation/outline/PDOutlineNode", DoNotGenerateAcw=true)]
-	public abstract partial class PDOutlineNode : global::Com.Telvoto.Pdfbox.Pdmodel.Common.PDDictionaryWrapper {
+	public abstract unsafe partial class PDOutlineNode : global::Com.Telvoto.Pdfbox.Pdmodel.Common.PDDictionaryWrapper {
 
 		/// <summary>
 		/// Hides the base class_ref so this type's own JNI class handle is returned.

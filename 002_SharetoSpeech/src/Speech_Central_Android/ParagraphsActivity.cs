@@ -1,0 +1,74 @@
+using Android.App;
+using Android.OS;
+using Android.Views;
+using AndroidX.RecyclerView.Widget;
+using BelvaRo_Android.Views;
+using Share_to_Speech;
+using Speech_Central_Android.Adapters;
+using Speech_Central_Android.Views;
+
+namespace Speech_Central_Android
+{
+    /// <summary>
+    /// The reading screen: the paragraphs of the item being spoken, with play/pause and the
+    /// navigation tabs in the menu.
+    /// </summary>
+    [Activity(Theme = "@style/CompatTheme")]
+    public class ParagraphsActivity : BaseCompatActivity
+    {
+        /// <summary>
+        /// Set when a paragraph's context menu paused playback, so it can be resumed afterwards.
+        /// </summary>
+        public static bool RestorePause;
+
+        RecyclerView recyclerView;
+        ParagraphsAdapter adapter;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.activity_paragraphs);
+            Title = DataClass.Vmodel.NowSpeakingItem?.Title;
+            recyclerView = FindViewById<RecyclerView>(Resource.Id.paragraphsRecyclerView);
+            recyclerView.SetLayoutManager(new LinearLayoutManager(this));
+            recyclerView.SetAdapter(adapter = new ParagraphsAdapter(this));
+        }
+
+        public override bool OnCreateOptionsMenu(IMenu menu)
+        {
+            MenuInflater.Inflate(Resource.Menu.paragraphs_menu, menu);
+            return true;
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            switch (item.ItemId)
+            {
+                case Resource.Id.PlayPauseItem:
+                    _ = DataClass.Vmodel.IsPlaying ? DataClass.Vmodel.DoPause() : DataClass.Vmodel.DoPlay();
+                    return true;
+                case Resource.Id.NavigationItem:
+                    StartActivity(typeof(NavigationActivity));
+                    return true;
+                default:
+                    return base.OnOptionsItemSelected(item);
+            }
+        }
+
+        public override void OnContextMenuClosed(IMenu menu)
+        {
+            base.OnContextMenuClosed(menu);
+            if (RestorePause)
+            {
+                RestorePause = false;
+                _ = DataClass.Vmodel.DoPlay();
+            }
+        }
+
+        protected override void OnDestroy()
+        {
+            adapter?.Clean();
+            base.OnDestroy();
+        }
+    }
+}

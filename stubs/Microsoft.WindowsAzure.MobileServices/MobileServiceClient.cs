@@ -1,0 +1,26 @@
+// Stand-in for the Azure Mobile Apps client (Microsoft.Azure.Mobile.Client, not served here):
+// the offline-sync half the app uses, tables kept in the local store. The app never pushes or
+// pulls, so nothing is sent to the service address.
+using System;
+using Microsoft.WindowsAzure.MobileServices.Sync;
+
+namespace Microsoft.WindowsAzure.MobileServices
+{
+    public class MobileServiceClient
+    {
+        public MobileServiceClient(string mobileAppUri)
+        {
+            MobileAppUri = new Uri(mobileAppUri);
+            SyncContext = new MobileServiceSyncContext();
+        }
+
+        public Uri MobileAppUri { get; }
+
+        public IMobileServiceSyncContext SyncContext { get; }
+
+        public MobileServiceSyncTable<T> GetSyncTable<T>()
+        {
+            return new MobileServiceSyncTable<T>((MobileServiceSyncContext)SyncContext);
+        }
+    }
+}

@@ -1,0 +1,820 @@
+// The host side of the Mono.Android stand-in (see README: stubs/Mono.Android): what Android's system does
+// for the app. It makes the Application, keeps the activity back stack and runs lifecycles, creates services
+// and receivers by class, shows dialogs and notifications, runs the main-thread queue, and prints the screen.
+// The console host (stubs/AndroidHost) and the app tests drive the app through it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.Content;
+using Android.Content.Res;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.App
+{
+    public static class AndroidHost
+    {
+        static readonly object sync = new object ();
+        static Application application;
+        static bool applicationCreated;
+        static readonly List<Activity> stack = new List<Activity> ();
+        static readonly List<Dialog> dialogs = new List<Dialog> ();
+        static readonly Dictionary<Type, ServiceRecord> services = new Dictionary<Type, ServiceRecord> ();
+        static readonly Dictionary<string, Java.Lang.Object> systemServices = new Dictionary<string, Java.Lang.Object> ();
+        static (View View, Menu Menu)? contextMenu;
+        static int startId;
+
+        sealed class ServiceRecord
+        {
+            public Service Service;
+            public bool Started;
+            public readonly List<IServiceConnection> Connections = new List<IServiceConnection> ();
+        }
+
+        // The id of an activity's (or dialog's) content frame, as android.R.id.content.
+        internal const int ContentId = 16908290;
+
+        // What the app said with TextToSpeech.Speak, in order (TextToSpeech calls Spoke).
+        public static List<string> Spoken { get; } = new List<string> ();
+
+        // Intents the app sent that no component of the app handles (a browser, the share sheet, ...).
+        public static List<Intent> OutsideIntents { get; } = new List<Intent> ();
+
+        // Exceptions that reached the main loop uncaught (on Android: a crash).
+        public static List<Exception> Uncaught { get; } = new List<Exception> ();
+
+        // Whether a screen reader (TalkBack) is on, for AccessibilityManager.
+        public static bool ScreenReaderOn { get; set; }
+
+        // Where screen lines go as they happen (spoken text, outside intents, crashes); null to keep quiet.
+        public static TextWriter Log { get; set; }
+
+        public static void Spoke (string utterance)
+        {
+            lock (Spoken) Spoken.Add (utterance);
+            Log?.WriteLine ("(speaks) " + utterance);
+        }
+
+        internal static void ReportUncaught (Exception e)
+        {
+            lock (Uncaught) Uncaught.Add (e);
+            Log?.WriteLine ("FATAL EXCEPTION: main\n" + e);
+        }
+
+        public static Assembly AppAssembly {
+            get => ResourceTable.AppAssembly;
+            set => ResourceTable.AppAssembly = value;
+        }
+
+        static Type[] AppTypes {
+            get {
+                try { return AppAssembly?.GetTypes () ?? new Type[0]; } catch (ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); }
+            }
+        }
+
+        // ---- Application and context state ----
+
+        internal static Application CurrentApplication {
+            get {
+                lock (sync) {
+                    if (application == null) {
+                        var type = AppTypes.FirstOrDefault (t => typeof (Application).IsAssignableFrom (t) && t.IsDefined (typeof (ApplicationAttribute), false));
+                        application = type == null ? new Application () : CreateComponent<Application> (type);
+                    }
+                    return application;
+                }
+            }
+        }
+
+        // Android makes components with their default constructor; Xamarin app classes may only have the
+        // (IntPtr, JniHandleOwnership) one.
+        static T CreateComponent<T> (Type type) where T : class
+        {
+            var ctor = type.GetConstructor (Type.EmptyTypes);
+            if (ctor != null)
+                return (T) ctor.Invoke (null);
+            return (T) Activator.CreateInstance (type, new object[] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer });
+        }
+
+        static System.Xml.Linq.XElement manifest;
+
+        // The app's AndroidManifest.xml (in Resources/ or beside it); an empty one when there is none.
+        internal static System.Xml.Linq.XElement Manifest {
+            get {
+                if (manifest != null)
+                    return manifest;
+                foreach (var file in new[] { Path.Combine (ResourceTable.ResourcesDir, "AndroidManifest.xml"), Path.Combine (Path.GetDirectoryName (ResourceTable.ResourcesDir), "AndroidManifest.xml") })
+                    if (File.Exists (file))
+                        return manifest = System.Xml.Linq.XDocument.Load (file).Root;
+                return manifest = new System.Xml.Linq.XElement ("manifest");
+            }
+        }
+
+        // The manifest's package, else the app assembly's name.
+        internal static string PackageName => (string) Manifest.Attribute ("package") ?? AppAssembly?.GetName ().Name ?? "app";
+
+        static Resources resources;
+        static AssetManager assets;
+        static ContentResolver contentResolver;
+        internal static Resources Resources => resources ??= new Resources ();
+        internal static AssetManager Assets => assets ??= new AssetManager ();
+        internal static ContentResolver ContentResolver => contentResolver ??= new ContentResolver ();
+
+        internal static Java.Lang.Object GetSystemService (Context context, string name)
+        {
+            if (name == Context.LayoutInflaterService)
+                return new LayoutInflater (context);
+            if (name == Context.NotificationService)
+                return NotificationManager.Instance;
+            lock (systemServices) {
+                if (systemServices.TryGetValue (name, out var service))
+                    return service;
+                Type type = name switch {
+                    Context.ClipboardService => typeof (ClipboardManager),
+                    Context.AccessibilityService => typeof (Android.Views.Accessibility.AccessibilityManager),
+                    Context.ConnectivityService => typeof (Android.Net.ConnectivityManager),
+                    Context.AudioService => typeof (AndroidHost).Assembly.GetType ("Android.Media.AudioManager"),
+                    _ => null,
+                };
+                if (type == null)
+                    return null;
+                return systemServices[name] = (Java.Lang.Object) Activator.CreateInstance (type, true);
+            }
+        }
+
+        internal static string LabelOf (Type type)
+            => ResourceTable.ResolveText (type.GetCustomAttribute<ActivityAttribute> ()?.Label)
+               ?? ResourceTable.ResolveText (CurrentApplication.GetType ().GetCustomAttribute<ApplicationAttribute> ()?.Label)
+               ?? ResourceTable.ResolveText ((string) Manifest.Element ("application")?.Attribute (ResourceTable.AndroidNs + "label"))
+               ?? type.Name;
+
+        // ---- main thread ----
+
+        // Queues an action for the main thread (safe from any thread).
+        public static void Post (Action action) => Looper.MainLooper.Enqueue (action);
+
+        // Runs the main-thread queue on the calling thread until it has stayed empty for idleMillis.
+        public static int RunQueue (int idleMillis = 300) => Looper.MainLooper.Run (idleMillis);
+
+        // Runs the main-thread queue until condition holds (checked between actions) or the time is up.
+        public static bool RunUntil (Func<bool> condition, int timeoutMillis = 30000)
+        {
+            var deadline = DateTime.UtcNow.AddMilliseconds (timeoutMillis);
+            while (!condition ()) {
+                if (DateTime.UtcNow > deadline)
+                    return false;
+                Looper.MainLooper.Run (50, 200);
+            }
+            return true;
+        }
+
+        // ---- start ----
+
+        // Starts the app as the launcher (or a share/view intent) would: creates the Application and runs
+        // OnCreate once, then starts the activity (by class, by the intent, or the MainLauncher one) and
+        // runs the main-thread queue. Returns the visible activity.
+        public static Activity Start (Assembly app = null, Intent intent = null, Type activity = null)
+        {
+            Looper.MainLooper.Claim ();
+            if (app != null)
+                AppAssembly = app;
+            var application = CurrentApplication;
+            if (!applicationCreated) {
+                applicationCreated = true;
+                Looper.MainLooper.Dispatch (application.OnCreate);
+            }
+            if (intent == null) {
+                intent = new Intent (Intent.ActionMain);
+                intent.AddCategory (Intent.CategoryLauncher);
+            }
+            if (activity == null && intent.Component == null && (intent.Action == Intent.ActionMain || intent.Action == null))
+                activity = AppTypes.FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
+                    ?? throw new InvalidOperationException ("The app has no activity with MainLauncher = true");
+            // The user opens the app with it (e.g. picks it for a link or a shared text).
+            activity ??= intent.Component == null ? ResolveComponent (intent, typeof (Activity)) : null;
+            if (activity != null)
+                intent.Component = new ComponentName (application, activity);
+            intent.AddFlags (ActivityFlags.NewTask);
+            StartActivity (application, intent, null);
+            RunQueue ();
+            return CurrentActivity;
+        }
+
+        // Ends the app as a process kill would (activities and services destroyed, notifications gone), so the
+        // next Start makes a new Application over the same data folder.
+        public static void Reset ()
+        {
+            Looper.MainLooper.Claim ();
+            RunQueue (0);
+            foreach (var a in Activities.AsEnumerable ().Reverse ()) {
+                a.IsFinishing = true;
+                Looper.MainLooper.Dispatch (() => Destroy (a));
+            }
+            List<Service> running;
+            lock (sync) {
+                running = services.Values.Select (r => r.Service).Where (s => s != null).ToList ();
+                services.Clear ();
+                dialogs.Clear ();
+                contextMenu = null;
+                application = null;
+                applicationCreated = false;
+            }
+            foreach (var service in running)
+                Looper.MainLooper.Dispatch (service.OnDestroy);
+            NotificationManager.Instance.CancelAll ();
+            lock (Spoken) Spoken.Clear ();
+            lock (OutsideIntents) OutsideIntents.Clear ();
+            lock (Uncaught) Uncaught.Clear ();
+            RunQueue (0);
+        }
+
+        // An activity class of the app by name ("MP3Activity" or its full name).
+        public static Type FindActivity (string name)
+            => AppTypes.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && (t.FullName == name || t.Name == name))
+               ?? throw new ArgumentException ("No activity named " + name);
+
+        // ---- activities ----
+
+        // The top activity of the back stack (from its OnCreate on, as Xamarin.Essentials tracks it); null when there is none.
+        public static Activity CurrentActivity {
+            get {
+                lock (sync) return stack.LastOrDefault (a => !a.IsFinishing);
+            }
+        }
+
+        // The activities on the back stack, bottom first.
+        public static IReadOnlyList<Activity> Activities {
+            get { lock (sync) return stack.ToList (); }
+        }
+
+        static Type ResolveComponent (Intent intent, Type baseType)
+        {
+            var component = intent.Component;
+            if (component != null)
+                return component.ManagedType ?? AppTypes.FirstOrDefault (t => baseType.IsAssignableFrom (t) && t.FullName == component.ClassName);
+            return AppTypes.Where (t => baseType.IsAssignableFrom (t) && !t.IsAbstract)
+                .FirstOrDefault (t => t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => Matches (f, intent)));
+        }
+
+        // An <intent-filter> match: the action, then the data's scheme and MIME type as the filter names them.
+        static bool Matches (IntentFilterAttribute filter, Intent intent)
+        {
+            if (intent.Action == null || !filter.Actions.Contains (intent.Action))
+                return false;
+            var schemes = (filter.DataSchemes ?? new string[0]).Concat (filter.DataScheme == null ? new string[0] : new[] { filter.DataScheme }).ToList ();
+            var mimeTypes = (filter.DataMimeTypes ?? new string[0]).Concat (filter.DataMimeType == null ? new string[0] : new[] { filter.DataMimeType }).ToList ();
+            var scheme = intent.Data?.Scheme;
+            // As Android's Intent.resolveType: a content: Uri's type comes from its provider.
+            var type = intent.Type ?? (scheme == "content" ? ContentResolver.GetType (intent.Data) : null);
+            if (schemes.Count > 0 ? scheme == null || !schemes.Contains (scheme) : scheme != null && scheme != "content" && scheme != "file")
+                return false;
+            if (mimeTypes.Count > 0)
+                return type != null && mimeTypes.Any (m => MimeMatches (m, type));
+            return type == null;
+        }
+
+        static bool MimeMatches (string pattern, string type)
+        {
+            if (pattern == "*/*" || pattern == "*")
+                return true;
+            if (pattern.EndsWith ("/*"))
+                return type.StartsWith (pattern.Substring (0, pattern.Length - 1), StringComparison.OrdinalIgnoreCase);
+            return string.Equals (pattern, type, StringComparison.OrdinalIgnoreCase);
+        }
+
+        internal static void StartActivity (Context from, Intent intent, (Activity Caller, int RequestCode)? forResult)
+        {
+            // A web link the app opens itself goes to the browser (the user's pick when the app is offered too).
+            bool webLink = intent.Component == null && intent.Action == Intent.ActionView && (intent.Data?.Scheme == "http" || intent.Data?.Scheme == "https");
+            var type = intent.Action == Intent.ActionChooser || webLink ? null : ResolveComponent (intent, typeof (Activity));
+            if (type == null) {
+                // Handled outside the app (browser, share sheet, settings...): noted; the user comes straight back.
+                lock (OutsideIntents) OutsideIntents.Add (intent);
+                Log?.WriteLine ("(outside the app) " + intent);
+                if (forResult is (Activity caller, int code) && code >= 0)
+                    Post (() => caller.PerformActivityResult (code, Result.Canceled, null));
+                return;
+            }
+            Post (() => Launch (type, intent, forResult));
+        }
+
+        static void Launch (Type type, Intent intent, (Activity Caller, int RequestCode)? forResult)
+        {
+            if (Relaunch (type, intent))
+                return;
+            var previous = CurrentActivity;
+            var activity = CreateComponent<Activity> (type);
+            activity.Intent = intent;
+            if (forResult is (Activity caller, int code)) {
+                activity.ResultTo = caller;
+                activity.RequestCode = code;
+            }
+            if (previous != null)
+                Pause (previous);
+            lock (sync) stack.Add (activity);
+            activity.PerformCreate (null);
+            activity.State = Activity.LifeState.Created;
+            Callbacks (c => c.OnActivityCreated (activity, null));
+            if (activity.IsFinishing)
+                return;
+            StartAndResume (activity);
+            if (previous != null && previous.State == Activity.LifeState.Paused)
+                Stop (previous);
+        }
+
+        // singleTop (on top) and singleTask (anywhere in the stack) activities get the intent through
+        // OnNewIntent instead of a new instance; the activities above a singleTask one are finished.
+        static bool Relaunch (Type type, Intent intent)
+        {
+            var mode = type.GetCustomAttribute<ActivityAttribute> ()?.LaunchMode ?? Android.Content.PM.LaunchMode.Multiple;
+            Activity existing;
+            List<Activity> above;
+            lock (sync) {
+                var top = CurrentTop ();
+                existing = mode == Android.Content.PM.LaunchMode.SingleTop ? (top?.GetType () == type ? top : null)
+                    : mode >= Android.Content.PM.LaunchMode.SingleTask ? stack.LastOrDefault (a => a.GetType () == type && !a.IsFinishing) : null;
+                if (existing == null)
+                    return false;
+                above = stack.Skip (stack.IndexOf (existing) + 1).Where (a => !a.IsFinishing).ToList ();
+            }
+            foreach (var a in above)
+                a.IsFinishing = true;
+            var current = CurrentActivity;
+            if (current != null)
+                Pause (current);
+            existing.PerformNewIntent (intent);
+            for (int i = above.Count - 1; i >= 0; i--)
+                Destroy (above[i]);
+            if (existing.State != Activity.LifeState.Resumed)
+                StartAndResume (existing);
+            return true;
+        }
+
+        static void StartAndResume (Activity activity)
+        {
+            if (activity.State == Activity.LifeState.Stopped)
+                activity.PerformRestart ();
+            if (activity.State != Activity.LifeState.Paused) {
+                activity.PerformStart ();
+                activity.State = Activity.LifeState.Started;
+                Callbacks (c => c.OnActivityStarted (activity));
+            }
+            if (activity.IsFinishing)
+                return;
+            activity.PerformResume ();
+            activity.State = Activity.LifeState.Resumed;
+            Callbacks (c => c.OnActivityResumed (activity));
+            BuildOptionsMenu (activity);
+        }
+
+        static void Pause (Activity activity)
+        {
+            if (activity.State != Activity.LifeState.Resumed)
+                return;
+            activity.PerformPause ();
+            activity.State = Activity.LifeState.Paused;
+            Callbacks (c => c.OnActivityPaused (activity));
+        }
+
+        static void Stop (Activity activity)
+        {
+            if (activity.State != Activity.LifeState.Paused && activity.State != Activity.LifeState.Started)
+                return;
+            activity.PerformStop ();
+            activity.State = Activity.LifeState.Stopped;
+            Callbacks (c => c.OnActivityStopped (activity));
+        }
+
+        static void Callbacks (Action<Application.IActivityLifecycleCallbacks> call)
+        {
+            Application.IActivityLifecycleCallbacks[] callbacks;
+            var app = CurrentApplication;
+            lock (app.LifecycleCallbacks) callbacks = app.LifecycleCallbacks.ToArray ();
+            foreach (var c in callbacks)
+                call (c);
+        }
+
+        internal static void BuildOptionsMenu (Activity activity)
+        {
+            var menu = new Menu (activity);
+            activity.OptionsMenu = activity.OnCreateOptionsMenu (menu) && activity.OnPrepareOptionsMenu (menu) ? menu : null;
+        }
+
+        internal static void Finish (Activity activity)
+        {
+            if (activity.IsFinishing)
+                return;
+            activity.IsFinishing = true;
+            Post (() => Destroy (activity));
+        }
+
+        static void Destroy (Activity activity)
+        {
+            bool wasTop;
+            lock (sync) {
+                if (!stack.Contains (activity))
+                    return;
+                wasTop = stack[stack.Count - 1] == activity;
+            }
+            foreach (var d in DialogsOf (activity))
+                d.Dismiss ();
+            Pause (activity);
+            lock (sync) stack.Remove (activity);
+            var next = CurrentTop ();
+            if (activity.ResultTo is Activity caller && activity.RequestCode >= 0 && caller.State != Activity.LifeState.Destroyed)
+                caller.PerformActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
+            if (next != null && wasTop && next.State != Activity.LifeState.Resumed)
+                StartAndResume (next);
+            Stop (activity);
+            activity.PerformDestroy ();
+            activity.State = Activity.LifeState.Destroyed;
+            Callbacks (c => c.OnActivityDestroyed (activity));
+        }
+
+        static Activity CurrentTop ()
+        {
+            lock (sync) return stack.LastOrDefault (a => !a.IsFinishing);
+        }
+
+        // ---- services ----
+
+        internal static ComponentName StartService (Intent intent, bool foreground)
+        {
+            var type = ResolveComponent (intent, typeof (Service));
+            if (type == null)
+                return null;
+            lock (sync) Record (type).Started = true;
+            int id = System.Threading.Interlocked.Increment (ref startId);
+            Post (() => {
+                var service = EnsureService (type);
+                if (service != null)
+                    service.OnStartCommand (intent, 0, id);
+            });
+            return new ComponentName (CurrentApplication, type);
+        }
+
+        static ServiceRecord Record (Type type)
+        {
+            if (!services.TryGetValue (type, out var r))
+                services[type] = r = new ServiceRecord ();
+            return r;
+        }
+
+        static Service EnsureService (Type type)
+        {
+            ServiceRecord r;
+            lock (sync) {
+                if (!services.TryGetValue (type, out r))
+                    return null;
+                if (r.Service != null)
+                    return r.Service;
+                r.Service = CreateComponent<Service> (type);
+            }
+            r.Service.OnCreate ();
+            return r.Service;
+        }
+
+        internal static bool StopService (Intent intent)
+        {
+            var type = ResolveComponent (intent, typeof (Service));
+            return type != null && StopService (type);
+        }
+
+        internal static bool StopService (Type type)
+        {
+            lock (sync) {
+                if (!services.TryGetValue (type, out var r) || !r.Started)
+                    return false;
+                r.Started = false;
+            }
+            Post (() => DestroyIfUnused (type));
+            return true;
+        }
+
+        static void DestroyIfUnused (Type type)
+        {
+            Service service;
+            lock (sync) {
+                if (!services.TryGetValue (type, out var r) || r.Started || r.Connections.Count > 0)
+                    return;
+                services.Remove (type);
+                service = r.Service;
+            }
+            if (service != null) {
+                service.StopForeground (true);
+                service.OnDestroy ();
+            }
+        }
+
+        internal static bool BindService (Intent intent, IServiceConnection conn, Bind flags)
+        {
+            var type = ResolveComponent (intent, typeof (Service));
+            if (type == null)
+                return false;
+            lock (sync) {
+                var r = Record (type);
+                if (!r.Connections.Contains (conn))
+                    r.Connections.Add (conn);
+            }
+            Post (() => {
+                var service = EnsureService (type);
+                if (service == null)
+                    return;
+                lock (sync) if (!services[type].Connections.Contains (conn)) return;
+                var binder = service.OnBind (intent);
+                if (binder != null)
+                    conn.OnServiceConnected (new ComponentName (CurrentApplication, type), binder);
+            });
+            return true;
+        }
+
+        internal static void UnbindService (IServiceConnection conn)
+        {
+            Type type;
+            Service service;
+            lock (sync) {
+                var entry = services.FirstOrDefault (kv => kv.Value.Connections.Contains (conn));
+                if (entry.Key == null)
+                    throw new ArgumentException ("Service not registered: " + conn);
+                type = entry.Key;
+                entry.Value.Connections.Remove (conn);
+                service = entry.Value.Service;
+                if (entry.Value.Connections.Count > 0)
+                    return;
+            }
+            Post (() => {
+                service?.OnUnbind (null);
+                DestroyIfUnused (type);
+            });
+        }
+
+        // The running instance of a service class, or null.
+        public static T RunningService<T> () where T : Service
+        {
+            lock (sync) return services.TryGetValue (typeof (T), out var r) ? r.Service as T : null;
+        }
+
+        // ---- broadcasts ----
+
+        internal static void SendBroadcast (Intent intent)
+        {
+            var app = CurrentApplication;
+            var types = intent.Component != null
+                ? new[] { ResolveComponent (intent, typeof (BroadcastReceiver)) }.Where (t => t != null)
+                : AppTypes.Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t) && !t.IsAbstract
+                                       && t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (intent.Action)));
+            foreach (var type in types.ToList ())
+                Post (() => CreateComponent<BroadcastReceiver> (type).OnReceive (app, intent));
+        }
+
+        // ---- dialogs and menus ----
+
+        internal static void ShowDialog (Dialog dialog)
+        {
+            lock (sync) dialogs.Add (dialog);
+        }
+
+        internal static void DismissDialog (Dialog dialog)
+        {
+            lock (sync) dialogs.Remove (dialog);
+        }
+
+        static List<Dialog> DialogsOf (Activity activity)
+        {
+            lock (sync) return dialogs.Where (d => d.Context == activity).ToList ();
+        }
+
+        // The dialog on top, or null.
+        public static Dialog VisibleDialog {
+            get { lock (sync) return dialogs.LastOrDefault (); }
+        }
+
+        internal static void ShowContextMenu (View view, Menu menu)
+        {
+            lock (sync) contextMenu = menu.Size () > 0 ? (view, menu) : null;
+        }
+
+        // ---- what the user does ----
+
+        static int IdOf (string idName)
+        {
+            int id = ResourceTable.IdOf ("id", idName);
+            if (id == 0 && idName == "home")
+                id = global::Android.Resource.Id.Home;
+            if (id == 0)
+                throw new ArgumentException ("No id named " + idName);
+            return id;
+        }
+
+        // The view with the id name on the visible dialog, else on the visible activity.
+        public static View FindView (string idName)
+        {
+            int id = IdOf (idName);
+            var view = VisibleDialog?.FindViewById (id) ?? CurrentActivity?.FindViewById (id);
+            return view ?? throw new ArgumentException ("No view " + idName + " on the screen");
+        }
+
+        static void Main (Action action)
+        {
+            Looper.MainLooper.Claim ();
+            Looper.MainLooper.Dispatch (action);
+            RunQueue ();
+        }
+
+        // Taps a view by id name; on a dialog, "button1"/"button2"/"button3" (positive/negative/neutral) or a button's text.
+        public static void Tap (string idName)
+        {
+            var dialog = VisibleDialog;
+            if (dialog is AlertDialog alert) {
+                var which = idName switch { "button1" => -1, "button2" => -2, "button3" => -3, _ => alert.Buttons.Where (b => b.Value.Text == idName).Select (b => (int?) b.Key).FirstOrDefault () };
+                if (which is int w) {
+                    Main (() => alert.Click (w));
+                    return;
+                }
+            }
+            var view = FindView (idName);
+            Main (() => view.PerformClick ());
+        }
+
+        // A long press on a view by id name (opens its context menu, if any).
+        public static void LongTap (string idName)
+        {
+            var view = FindView (idName);
+            Main (() => view.PerformLongClick ());
+        }
+
+        // Types text into a view by id name (replacing its text).
+        public static void TypeText (string idName, string text)
+        {
+            var view = FindView (idName) as TextView ?? throw new ArgumentException (idName + " is not a text view");
+            Main (() => {
+                view.RequestFocus ();
+                view.Text = text;
+            });
+        }
+
+        // Picks a menu item by id name: from the open context menu, else the activity's options menu ("home" is the up button).
+        public static void Menu (string idName)
+        {
+            int id = IdOf (idName);
+            var activity = CurrentActivity ?? throw new InvalidOperationException ("No activity on the screen");
+            (View View, Menu Menu)? open;
+            lock (sync) { open = contextMenu; contextMenu = null; }
+            if (open is (View _, Menu cm) && cm.FindItem (id) is IMenuItem ci) {
+                Main (() => {
+                    activity.OnContextItemSelected (ci);
+                    activity.OnContextMenuClosed (cm);
+                });
+                return;
+            }
+            IMenuItem item = id == global::Android.Resource.Id.Home ? new MenuItem (id, "Navigate up") : activity.OptionsMenu?.FindItem (id);
+            if (item == null || !item.IsVisible || !item.IsEnabled)
+                throw new ArgumentException ("No enabled menu item " + idName);
+            Main (() => activity.OnOptionsItemSelected (item));
+        }
+
+        // Picks the item at position of a list or spinner by id name ("dialog" for the visible dialog's list).
+        public static void Item (string listIdName, int position)
+        {
+            if (listIdName == "dialog") {
+                var dialog = VisibleDialog ?? throw new InvalidOperationException ("No dialog on the screen");
+                Main (() => dialog.Click (position));
+                return;
+            }
+            var view = FindView (listIdName);
+            switch (view) {
+            case AdapterView list:
+                Main (() => list.PickItem (position));
+                break;
+            case AndroidX.RecyclerView.Widget.RecyclerView recycler:
+                Main (() => recycler.ItemViewAt (position)?.PerformClick ());
+                break;
+            default:
+                throw new ArgumentException (listIdName + " is not a list");
+            }
+        }
+
+        // The back key: closes the visible dialog, else the activity's OnBackPressed.
+        public static void Back ()
+        {
+            (View View, Menu Menu)? open;
+            lock (sync) { open = contextMenu; contextMenu = null; }
+            if (open is (View _, Menu cm) && CurrentActivity is Activity owner) {
+                Main (() => owner.OnContextMenuClosed (cm));
+                return;
+            }
+            var dialog = VisibleDialog;
+            if (dialog != null) {
+                Main (dialog.Cancel);
+                return;
+            }
+            var activity = CurrentActivity;
+            if (activity != null)
+                Main (activity.OnBackPressed);
+        }
+
+        // Fires action `index` of the notification with the given id, as a tap on its button.
+        public static void NotificationAction (int notificationId, int index)
+        {
+            var n = NotificationManager.Instance.Active.FirstOrDefault (kv => kv.Key == notificationId).Value
+                ?? throw new ArgumentException ("No notification " + notificationId);
+            Main (() => n.Actions[index].ActionIntent.Send ());
+        }
+
+        // ---- the screen ----
+
+        // The visible activity's views (with ids and text), menu, dialog, notifications and speech.
+        public static string Screen ()
+        {
+            var sb = new StringBuilder ();
+            var activity = CurrentActivity;
+            if (activity == null)
+                sb.AppendLine ("== (no activity) ==");
+            else {
+                sb.AppendLine ("== " + activity.GetType ().Name + ": " + activity.Title + " ==");
+                var menu = activity.OptionsMenu?.Items.Where (i => i.IsVisible).ToList ();
+                if (menu != null && menu.Count > 0)
+                    sb.AppendLine ("menu: " + string.Join (" | ", menu.Select (i => NameOfId (i.ItemId) + " \"" + i.Title + "\"" + (i.IsEnabled ? "" : " (disabled)"))));
+                if (activity.Content != null)
+                    foreach (var child in activity.Content.ScreenChildren)
+                        Describe (sb, child, 1);
+            }
+            var dialog = VisibleDialog;
+            if (dialog != null) {
+                sb.AppendLine ("-- dialog: " + dialog.TitleText + " --");
+                foreach (var line in dialog.ScreenLines ())
+                    sb.AppendLine ("  " + line);
+                if (dialog.Content != null)
+                    foreach (var child in dialog.Content.ScreenChildren)
+                        Describe (sb, child, 1);
+            }
+            lock (sync)
+                if (contextMenu is (View _, Menu cm))
+                    sb.AppendLine ("-- context menu: " + string.Join (" | ", cm.Items.Where (i => i.IsVisible).Select (i => NameOfId (i.ItemId) + " \"" + i.Title + "\"")));
+            var notifications = NotificationManager.Instance.Active;
+            if (notifications.Count > 0) {
+                sb.AppendLine ("-- notifications --");
+                foreach (var kv in notifications)
+                    sb.AppendLine ("  #" + kv.Key + " " + kv.Value);
+            }
+            lock (Spoken)
+                if (Spoken.Count > 0)
+                    sb.AppendLine ("-- spoken (" + Spoken.Count + "), last: " + Spoken[Spoken.Count - 1]);
+            return sb.ToString ();
+        }
+
+        static string NameOfId (int id)
+        {
+            var name = ResourceTable.NameOf (id).Name;
+            return name ?? id.ToString ();
+        }
+
+        // One line per view that has an id or something to show; plain containers pass their children up.
+        static void Describe (StringBuilder sb, View view, int depth)
+        {
+            if (view.Visibility != ViewStates.Visible)
+                return;
+            var text = view.ScreenText;
+            bool shown = view.Id != 0 || text != null;
+            if (shown) {
+                sb.Append (new string (' ', depth * 2)).Append (view.GetType ().Name);
+                if (view.Id != 0)
+                    sb.Append (" #").Append (NameOfId (view.Id));
+                if (text != null)
+                    sb.Append (' ').Append (text);
+                if (!view.Enabled)
+                    sb.Append (" (disabled)");
+                sb.AppendLine ();
+            }
+            foreach (var child in view.ScreenChildren)
+                Describe (sb, child, shown ? depth + 1 : depth);
+        }
+
+        // Runs one console command: tap/longtap/type/menu/item/back/notification/print. Returns what to show.
+        public static string Execute (string line)
+        {
+            var parts = line.Trim ().Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0)
+                return "";
+            switch (parts[0]) {
+            case "tap": Tap (Arg (parts, 1)); break;
+            case "longtap": LongTap (Arg (parts, 1)); break;
+            case "type": TypeText (Arg (parts, 1), parts.Length > 2 ? parts[2] : ""); break;
+            case "menu": Menu (Arg (parts, 1)); break;
+            case "item": Item (Arg (parts, 1), int.Parse (Arg (parts, 2))); break;
+            case "back": Back (); break;
+            case "notification": NotificationAction (int.Parse (Arg (parts, 1)), int.Parse (Arg (parts, 2))); break;
+            case "print": RunQueue (); break;
+            default:
+                return "commands: tap <id> | longtap <id> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | back | notification <id> <action> | print | quit";
+            }
+            return Screen ();
+        }
+
+        static string Arg (string[] parts, int i) => parts.Length > i ? parts[i] : throw new ArgumentException ("missing argument");
+    }
+}
