@@ -2,7 +2,9 @@
 // with an Intent from the command line, prints the screen, then takes commands from standard input.
 // Usage: AndroidHost [--activity Name] [--action A] [--type MIME] [--data URL-or-file] [--extra KEY=VALUE]...
 using System;
+using System.Collections.Concurrent;
 using System.IO;
+using System.Threading;
 using System.Reflection;
 using Android.App;
 using Android.Content;
@@ -42,10 +44,20 @@ static class Program
         AndroidHost.Log = Console.Out;
         AndroidHost.Start (app, intent, activity);
         Console.Write (AndroidHost.Screen ());
-        string line;
-        while ((line = Console.ReadLine ()) != null) {
-            if (line.Trim () == "quit")
-                break;
+        // Standard input is read on its own thread; the main thread keeps running the app's queue
+        // between commands, as Android's UI thread does between input events.
+        var lines = new BlockingCollection<string> ();
+        new Thread (() => {
+            string l;
+            while ((l = Console.ReadLine ()) != null && l.Trim () != "quit")
+                lines.Add (l);
+            lines.CompleteAdding ();
+        }) { IsBackground = true }.Start ();
+        while (!lines.IsCompleted) {
+            if (!lines.TryTake (out string line, 50)) {
+                AndroidHost.RunQueue (0, 50);
+                continue;
+            }
             try {
                 Console.Write (AndroidHost.Execute (line));
             } catch (Exception e) when (e is ArgumentException || e is InvalidOperationException || e is FormatException) {

@@ -1,63 +1,73 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using Android.App;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Android.Content;
-using Android.Widget;
-using Speech_Central_Android;
-using Speech_Central_Android.Views;
 using Xunit;
 
 namespace App.Tests
 {
-    [Collection("AndroidHost")]
+    /// <summary>
+    /// The app's start, run as Android would run it: each run is a new process of the host program
+    /// over the same data folder, so a later run is a restart of the app.
+    /// </summary>
     public class StartTests
     {
-        static Intent share(string text)
+        /// <summary>
+        /// Starts the host program with the given intent arguments and asks it to print the screen
+        /// until `until` holds for it (30 s at most); returns the last screen.
+        /// </summary>
+        static string runApp(string dataDir, Func<string, bool> until, params string[] args)
         {
-            var intent = new Intent(Intent.ActionSend);
-            intent.SetType("text/plain");
-            if (text != null)
-                intent.PutExtra(Intent.ExtraText, text);
-            return intent;
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
+            foreach (var arg in args)
+                start.ArgumentList.Add(arg);
+            start.Environment["ANDROID_DATA_DIR"] = dataDir;
+            using var process = Process.Start(start);
+            var output = new StringBuilder();
+            process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
+            string screen = "";
+            for (var deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(500))
+            {
+                lock (output)
+                    screen = output.ToString().Substring(Math.Max(0, output.ToString().LastIndexOf("== ")));
+                if (until(screen))
+                    break;
+                process.StandardInput.WriteLine("print");
+            }
+            process.StandardInput.WriteLine("quit");
+            Assert.True(process.WaitForExit(30000));
+            Assert.DoesNotContain("FATAL EXCEPTION", output.ToString());
+            return screen;
         }
 
+        static int rows(string screen) => Regex.Matches(screen, "#titleTextView").Count;
+
         [Fact]
-        public void SharedTextIsListedAndKeptAfterARestart()
+        public void SharedTextIsListedAndStillThereAfterARestart()
         {
             var dataDir = Directory.CreateTempSubdirectory("sts-start-").FullName;
-            Application.DataRoot = dataDir;
-            var app = typeof(MyApplication).Assembly;
+            const string text = "Reading lists are read aloud. This one came from a share.";
 
             // The app starts on its reading list, empty in a new data folder.
-            Assert.IsType<MainActivity>(AndroidHost.Start(app));
-            var list = (ListView)AndroidHost.FindView("listView");
-            Assert.Equal(0, list.Adapter.Count);
+            var screen = runApp(dataDir, s => s.Contains("#listView"));
+            Assert.StartsWith("== MainActivity", screen);
+            Assert.Equal(0, rows(screen));
 
             // Text shared to it becomes an item of the list.
-            AndroidHost.Start(app, share("Reading lists are read aloud. This one came from a share."));
-            Assert.True(AndroidHost.RunUntil(() => list.Adapter.Count == 1));
-            Assert.Contains("Reading lists are read aloud", AndroidHost.Screen());
+            screen = runApp(dataDir, s => rows(s) == 1, "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=" + text);
+            Assert.Contains(text, screen);
 
-            // A share without text adds nothing.
-            AndroidHost.Start(app, share(null));
-            AndroidHost.RunQueue(1000);
-            Assert.Equal(1, list.Adapter.Count);
-            Assert.Empty(AndroidHost.Uncaught);
-
-            // A new process over the same data folder lists the item again.
-            var host = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"))
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                UseShellExecute = false,
-            };
-            host.Environment["ANDROID_DATA_DIR"] = dataDir;
-            using var process = Process.Start(host);
-            process.StandardInput.Close();
-            var screen = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(60000));
-            Assert.Contains("Reading lists are read aloud", screen);
+            // After a restart a share of empty text ends in the import's error message; the item is
+            // still listed, and nothing was added.
+            screen = runApp(dataDir, s => s.Contains("-- dialog"), "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=");
+            Assert.Contains("-- dialog", screen);
+            Assert.Equal(1, rows(screen));
+            Assert.Contains(text, screen);
         }
     }
 }

@@ -310,7 +310,7 @@ namespace Share_to_Speech
                 using (var response = await client.GetStreamAsync(url))
                 using (var stream = await file.OpenAsync(PCLStorage.FileAccess.ReadAndWrite))
                     await response.CopyToAsync(stream);
-                await importDocument(file, extension, url, "url");
+                await importDocument(file, extension, url, "url", Path.GetFileNameWithoutExtension(new System.Uri(url).AbsolutePath));
             }
             finally
             {
@@ -336,7 +336,7 @@ namespace Share_to_Speech
                     await input.CopyToAsync(stream);
                 if (extension == ".pdf")
                 {
-                    await importDocument(file, extension, null, "uri");
+                    await importDocument(file, extension, null, "uri", Path.GetFileNameWithoutExtension(uri.LastPathSegment ?? ""));
                     return;
                 }
                 string content = File.ReadAllText(file.Path);
@@ -356,18 +356,18 @@ namespace Share_to_Speech
             }
         }
 
-        private static async Task importDocument(IFile file, string extension, string url, string source)
+        private static async Task importDocument(IFile file, string extension, string url, string source, string name)
         {
             if (extension != ".pdf")
                 return;
             var data = await GetPdfDataAsync(file, true);
             if (data == null)
             {
-                ErrorMessage(Path.GetFileName(url ?? file.Path), GetResourceString(Resource.String.MessageError));
+                ErrorMessage(name, GetResourceString(Resource.String.MessageError));
                 return;
             }
             if (string.IsNullOrWhiteSpace(data.Title))
-                data.Title = Path.GetFileNameWithoutExtension(url != null ? new System.Uri(url).AbsolutePath : file.Path);
+                data.Title = name;
             data.WebLink = url ?? "";
             data.Source = source;
             data.ParentFolderId = Vmodel.FolderId;

@@ -32,6 +32,7 @@ namespace Speech_Central_Android
         public override void OnCreate()
         {
             base.OnCreate();
+            Share_to_Speech.DataClass.Vmodel ??= new Share_to_Speech.VModel();
             RegisterActivityLifecycleCallbacks(new GlobalLifecycle());
         }
 

@@ -157,8 +157,13 @@ namespace Android.App
         // Queues an action for the main thread (safe from any thread).
         public static void Post (Action action) => Looper.MainLooper.Enqueue (action);
 
-        // Runs the main-thread queue on the calling thread until it has stayed empty for idleMillis.
-        public static int RunQueue (int idleMillis = 300) => Looper.MainLooper.Run (idleMillis);
+        // How long the queue must stay empty before the host takes the screen as settled (work on
+        // background threads posts back to it).
+        public static int IdleMillis { get; set; } = 500;
+
+        // Runs the main-thread queue on the calling thread until it has stayed empty for idleMillis
+        // (default IdleMillis), or maxMillis have passed, for an app that keeps posting (e.g. while it speaks).
+        public static int RunQueue (int idleMillis = -1, int maxMillis = 10000) => Looper.MainLooper.Run (idleMillis < 0 ? IdleMillis : idleMillis, maxMillis);
 
         // Runs the main-thread queue until condition holds (checked between actions) or the time is up.
         public static bool RunUntil (Func<bool> condition, int timeoutMillis = 30000)
@@ -610,12 +615,29 @@ namespace Android.App
             return id;
         }
 
-        // The view with the id name on the visible dialog, else on the visible activity.
+        // The shown view with the id name on the visible dialog, else on the visible activity.
         public static View FindView (string idName)
         {
             int id = IdOf (idName);
-            var view = VisibleDialog?.FindViewById (id) ?? CurrentActivity?.FindViewById (id);
+            var view = FindShown (VisibleDialog?.Content, id) ?? FindShown (CurrentActivity?.Content, id);
             return view ?? throw new ArgumentException ("No view " + idName + " on the screen");
+        }
+
+        // Depth first through visible views only (a list's rows are reached with Item).
+        static View FindShown (View view, int id)
+        {
+            if (view == null || view.Visibility != ViewStates.Visible)
+                return null;
+            if (view.Id == id)
+                return view;
+            if (view is AdapterView)
+                return null;
+            foreach (var child in view.ScreenChildren) {
+                var found = FindShown (child, id);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         static void Main (Action action)
@@ -637,14 +659,23 @@ namespace Android.App
                 }
             }
             var view = FindView (idName);
-            Main (() => view.PerformClick ());
+            Main (() => {
+                // The touch goes to the view, or up to the first clickable parent of a plain one.
+                for (var v = view; v != null; v = v.Parent)
+                    if (v.PerformClick () || v is Button || v is ImageButton || v is EditText)
+                        break;
+            });
         }
 
         // A long press on a view by id name (opens its context menu, if any).
         public static void LongTap (string idName)
         {
             var view = FindView (idName);
-            Main (() => view.PerformLongClick ());
+            Main (() => {
+                for (var v = view; v != null; v = v.Parent)
+                    if (v.PerformLongClick ())
+                        break;
+            });
         }
 
         // Types text into a view by id name (replacing its text).
@@ -677,7 +708,7 @@ namespace Android.App
             Main (() => activity.OnOptionsItemSelected (item));
         }
 
-        // Picks the item at position of a list or spinner by id name ("dialog" for the visible dialog's list).
+        // Picks the item at position of a list, spinner or pager by id name ("dialog" for the visible dialog's list).
         public static void Item (string listIdName, int position)
         {
             if (listIdName == "dialog") {
@@ -692,6 +723,10 @@ namespace Android.App
                 break;
             case AndroidX.RecyclerView.Widget.RecyclerView recycler:
                 Main (() => recycler.ItemViewAt (position)?.PerformClick ());
+                break;
+            case AndroidX.ViewPager.Widget.ViewPager pager:
+                // A swipe (or tab) to the page.
+                Main (() => pager.CurrentItem = position);
                 break;
             default:
                 throw new ArgumentException (listIdName + " is not a list");

@@ -103,7 +103,7 @@ namespace Android.App
         public override string ToString ()
         {
             var s = ContentTitle ?? "";
-            if (ContentText != null)
+            if (!string.IsNullOrEmpty (ContentText))
                 s += " - " + ContentText;
             if (Ongoing)
                 s += " (ongoing)";

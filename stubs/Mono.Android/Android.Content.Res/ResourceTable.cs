@@ -29,6 +29,8 @@ namespace Android.Content.Res
             ("id", "button1", global::Android.Resource.Id.Button1),
             ("id", "button2", global::Android.Resource.Id.Button2),
             ("id", "button3", global::Android.Resource.Id.Button3),
+            ("id", "list", 16908298),
+            ("id", "content", 16908290),
             ("layout", "simple_list_item_1", global::Android.Resource.Layout.SimpleListItem1),
         };
 

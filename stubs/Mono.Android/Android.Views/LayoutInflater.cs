@@ -66,6 +66,8 @@ namespace Android.Views
                 return root;
             }
             var view = CreateTree (top);
+            if (root != null)
+                view.LayoutParameters = LayoutParamsFor (root, top);
             if (root != null && attachToRoot) {
                 root.AddView (view);
                 return root;
@@ -106,12 +108,17 @@ namespace Android.Views
                 if (child.Name.LocalName == "requestFocus")
                     continue;
                 var view = CreateTree (child);
-                // As the parent's generateLayoutParams: the child's layout_width/layout_height.
-                var attrs = new LayoutAttributes (child);
-                int width = Dimension (attrs.Get ("layout_width")), height = Dimension (attrs.Get ("layout_height"));
-                view.LayoutParameters = group is LinearLayout ? new LinearLayout.LayoutParams (width, height) : new ViewGroup.MarginLayoutParams (width, height);
+                view.LayoutParameters = LayoutParamsFor (group, child);
                 group.AddView (view);
             }
+        }
+
+        // As the parent's generateLayoutParams: the element's layout_width/layout_height.
+        ViewGroup.LayoutParams LayoutParamsFor (ViewGroup parent, XElement element)
+        {
+            var attrs = new LayoutAttributes (element);
+            int width = Dimension (attrs.Get ("layout_width")), height = Dimension (attrs.Get ("layout_height"));
+            return parent is LinearLayout ? new LinearLayout.LayoutParams (width, height) : new ViewGroup.MarginLayoutParams (width, height);
         }
 
         // "match_parent", "wrap_content", "50dp", "12sp", "3px" -> the layout params value in pixels.

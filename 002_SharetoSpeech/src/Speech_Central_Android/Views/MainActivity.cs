@@ -23,8 +23,6 @@ namespace Speech_Central_Android.Views
 
         protected override async void OnCreate(Bundle savedInstanceState)
         {
-            // The one view model of the app, made before any screen or the lifecycle callbacks read it.
-            DataClass.Vmodel ??= new VModel();
             base.OnCreate(savedInstanceState);
             ListView.Adapter = adapter = new SpeechListAdapter();
             await DataClass.Vmodel.LoadCurrentCollection();
