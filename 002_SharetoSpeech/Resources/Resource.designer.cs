@@ -220,6 +220,9 @@ namespace Speech_Central_Android
 			// aapt resource value: 0x7F06001C
 			public const int fileActionsLayout = 2131099676;
 			
+			// aapt resource value: 0x7F060048
+			public const int fontSizeSpinner = 2131099720;
+			
 			// aapt resource value: 0x7F060038
 			public const int imageClip = 2131099704;
 			
@@ -246,6 +249,9 @@ namespace Speech_Central_Android
 			
 			// aapt resource value: 0x7F060013
 			public const int paragraphsRecyclerView = 2131099667;
+			
+			// aapt resource value: 0x7F060047
+			public const int pasteAssistantSpinner = 2131099719;
 			
 			// aapt resource value: 0x7F060041
 			public const int pdfNextButton = 2131099713;

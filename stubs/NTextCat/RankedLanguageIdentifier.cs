@@ -48,10 +48,12 @@ namespace NTextCat
     {
         /// <summary>
         /// Lingua carries its own language models, so the NTextCat profile file named here is not read.
+        /// Lingua's low-accuracy mode ranks by trigrams, as NTextCat ranks by n-grams, and loads in about
+        /// a second instead of fifteen.
         /// </summary>
         public RankedLanguageIdentifier Load(string profilePath)
         {
-            return new RankedLanguageIdentifier(LanguageDetectorBuilder.FromAllLanguages().Build());
+            return new RankedLanguageIdentifier(LanguageDetectorBuilder.FromAllLanguages().WithLowAccuracyMode().Build());
         }
     }
 }

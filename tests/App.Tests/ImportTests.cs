@@ -1,108 +1,317 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
+using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
-using Android.App;
 using Android.Content;
-using PCLStorage;
-using Share_to_Speech;
-using Share_to_Speech.Data;
-using ShareToSpeech.Common;
+using Com.Telvoto.Pdfbox.Pdmodel;
+using Com.Telvoto.Pdfbox.Pdmodel.Font;
+using Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image;
+using Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline;
 using Xunit;
 
 namespace App.Tests
 {
+    /// <summary>
+    /// The import jobs (a shared or opened link, a PDF opened with the app, text dropped on the list,
+    /// the in-app browser), each run from the app's start: the host program as a child process over a
+    /// fresh data folder, with pages served from 127.0.0.1.
+    /// </summary>
     public class ImportTests
     {
-        const string article = "<!DOCTYPE html><html lang=\"en\"><head><title>Quiet Rivers | Local News</title></head><body>" +
-            "<nav><a href=\"/\">Home</a> <a href=\"/about\">About</a></nav><article><h1>How quiet rivers shape the valley</h1>" +
-            "<p>The river that runs through the valley has been moving slowly for thousands of years, and every spring it carries fresh soil down from the hills to the farms below.</p>" +
-            "<p>Farmers along its banks have learned to read the water, planting early when the current is calm and waiting patiently when the spring floods arrive with heavy rain.</p>" +
-            "<p>Scientists who measured the river last summer found that its course had shifted by almost two meters, which surprised the families who have lived beside it for generations.</p>" +
-            "<p>The town council now plans to protect the old willow trees on the eastern bank, because their roots hold the soil together and keep the fields from washing away.</p>" +
-            "</article><footer>Contact us</footer></body></html>";
-
-        static async Task<SpeechItem> findItem(Func<SpeechItem, bool> match)
+        /// <summary>A run of the host program; Until prints the screen until it holds (30 s at most).</summary>
+        sealed class App : IDisposable
         {
-            for (int i = 0; i < 100; i++)
+            readonly Process process;
+            readonly StringBuilder output = new StringBuilder();
+
+            public App(string dataDir, params string[] args)
             {
-                var item = (await DataClass.Vmodel.SpeechItems.Table.Where(x => x.CollectionIndex == 0).ToListAsync()).FirstOrDefault(match);
-                if (item != null)
-                    return item;
-                await Task.Delay(100);
+                var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+                start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
+                foreach (var arg in args)
+                    start.ArgumentList.Add(arg);
+                start.Environment["ANDROID_DATA_DIR"] = dataDir;
+                process = Process.Start(start);
+                process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                process.BeginOutputReadLine();
             }
-            return null;
+
+            public string Until(Func<string, bool> condition)
+            {
+                string screen = "";
+                for (var deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(500))
+                {
+                    lock (output)
+                        screen = output.ToString().Substring(Math.Max(0, output.ToString().LastIndexOf("== ")));
+                    if (condition(screen))
+                        return screen;
+                    Send("print");
+                }
+                return screen;
+            }
+
+            public void Send(string command) => process.StandardInput.WriteLine(command);
+
+            public void Dispose()
+            {
+                Send("quit");
+                Assert.True(process.WaitForExit(30000));
+                lock (output)
+                    Assert.DoesNotContain("FATAL EXCEPTION", output.ToString());
+            }
         }
 
-        static async Task<List<Paragraph>> savedParagraphs(SpeechItem item)
+        /// <summary>Serves the pages by path on 127.0.0.1 (any other path: the first page); returns its address.</summary>
+        sealed class Site : IDisposable
         {
-            var path = (await DataClass.Vmodel.TextPaths.Table.Where(x => x.Guid == item.Id).ToListAsync()).Single();
-            var file = await FileSystem.Current.GetFileFromPathAsync(DataClass.GetTextFilePath(path.Id));
-            string text = await DataClass.ExtractStringZipSharpCompress(file, "text.txt");
-            return Methods.GetParagraphsFromFile(item, text, DataClass.GetCps(item.Language), item.Language, item.IsSSML, item.IsHtml, true);
+            readonly HttpListener listener = new HttpListener();
+            public readonly string Url;
+
+            public Site(Dictionary<string, string> pages)
+            {
+                var socket = new TcpListener(IPAddress.Loopback, 0);
+                socket.Start();
+                Url = "http://127.0.0.1:" + ((IPEndPoint)socket.LocalEndpoint).Port + "/";
+                socket.Stop();
+                listener.Prefixes.Add(Url);
+                listener.Start();
+                Task.Run(async () =>
+                {
+                    while (listener.IsListening)
+                    {
+                        var context = await listener.GetContextAsync();
+                        if (!pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out var page))
+                            page = pages.Values.GetEnumerator() is var e && e.MoveNext() ? e.Current : "";
+                        var body = Encoding.UTF8.GetBytes(page);
+                        context.Response.ContentType = "text/html; charset=utf-8";
+                        await context.Response.OutputStream.WriteAsync(body);
+                        context.Response.Close();
+                    }
+                });
+            }
+
+            public void Dispose() => listener.Close();
+        }
+
+        static string newDataDir() => Directory.CreateTempSubdirectory("sts-import-").FullName;
+
+        static int rows(string screen) => Regex.Matches(screen, "#titleTextView").Count;
+
+        static string page(string title, string heading, string head, params string[] paragraphs)
+            => "<!DOCTYPE html><html><head><title>" + title + "</title>" + head + "</head><body><nav><a href=\"/\">Home</a></nav><article><h1>" + heading + "</h1><p>"
+               + string.Join("</p><p>", paragraphs) + "</p></article><footer>Contact us</footer></body></html>";
+
+        // A PDF written with the binding: one page per (heading, lines), the headings as its outline.
+        static string makePdf(string title, float fontSize, params (string heading, string[] lines)[] pages)
+        {
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            using (var doc = new PDDocument())
+            {
+                var outline = new PDDocumentOutline();
+                foreach (var (heading, lines) in pages)
+                {
+                    var pdfPage = new PDPage();
+                    doc.AddPage(pdfPage);
+                    var content = new PDPageContentStream(doc, pdfPage);
+                    content.BeginText();
+                    content.SetFont(PDType1Font.Helvetica, fontSize);
+                    content.NewLineAtOffset(60, 650);
+                    foreach (var line in lines)
+                    {
+                        content.ShowText(line);
+                        content.NewLineAtOffset(0, -fontSize * 1.5f);
+                    }
+                    content.EndText();
+                    content.Close();
+                    if (heading != null)
+                    {
+                        var item = new PDOutlineItem { Title = heading };
+                        item.SetDestination(pdfPage);
+                        outline.AddLast(item);
+                    }
+                }
+                if (outline.HasChildren)
+                    doc.DocumentCatalog.DocumentOutline = outline;
+                if (title != null)
+                    doc.DocumentInformation.Title = title;
+                doc.Save(path);
+                doc.Close();
+            }
+            return path;
+        }
+
+        // A PDF whose one page is a picture of the given PDF's first page (a scan: no text layer).
+        static string makeScan(string name, string textPdf)
+        {
+            var dir = Directory.CreateTempSubdirectory("sts-scan-").FullName;
+            var render = Process.Start(new ProcessStartInfo("pdftoppm", "-r 60 -gray -png -singlefile \"" + textPdf + "\" \"" + Path.Combine(dir, "page") + "\""));
+            Assert.True(render.WaitForExit(30000));
+            var path = Path.Combine(dir, name + ".pdf");
+            using (var doc = new PDDocument())
+            {
+                var pdfPage = new PDPage();
+                doc.AddPage(pdfPage);
+                var image = PDImageXObject.CreateFromFile(Path.Combine(dir, "page.png"), doc);
+                var content = new PDPageContentStream(doc, pdfPage);
+                content.DrawImage(image, 0, 0, 612, 792);
+                content.Close();
+                doc.Save(path);
+                doc.Close();
+            }
+            return path;
+        }
+
+        static string[] view(string data) => new[] { "--action", Intent.ActionView, "--data", data };
+
+        [Fact]
+        public void SharedLinkIsReadWithItsNextPageInItsLanguage()
+        {
+            var dataDir = newDataDir();
+            using var site = new Site(new Dictionary<string, string>
+            {
+                ["moulin.html"] = page("Le moulin | Journal", "Le vieux moulin du village", "<link rel=\"next\" href=\"/moulin-2.html\">",
+                    "Le vieux moulin du village tourne depuis plus de deux siècles au bord de la rivière, et les habitants en sont très fiers.",
+                    "Chaque été, les enfants viennent écouter le meunier raconter comment le blé devenait farine avant d'arriver sur les tables.",
+                    "La mairie a décidé de restaurer la grande roue de bois afin que les visiteurs puissent encore la voir tourner au printemps."),
+                ["moulin-2.html"] = page("Le moulin, page 2", "Le vieux moulin du village", "",
+                    "Sur la deuxième page, le meunier prend sa retraite et le village transforme le moulin en un petit musée de la rivière.",
+                    "Les écoles des villages voisins viennent en car pour monter les mêmes escaliers et regarder la roue tourner lentement.",
+                    "Le vieux registre du meunier est exposé sous une vitre, ouvert à la page du dernier sac de farine vendu au marché.")
+            });
+
+            // A link shared from a browser: the page and the page it links as next become one item.
+            using var app = new App(dataDir, "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=À lire : " + site.Url + "moulin.html");
+            var screen = app.Until(s => rows(s) == 1);
+            Assert.Contains("\"Le vieux moulin du village\"", screen);
+            Assert.Contains("127.0.0.1", screen);
+
+            app.Send("item listView 0");
+            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("Le vieux registre"));
+            Assert.Contains("\"Le vieux moulin du village tourne depuis plus de deux siècles", screen);
+            Assert.Contains("\"Sur la deuxième page, le meunier prend sa retraite", screen);
+            Assert.DoesNotContain("Contact us", screen);
+            // The language identified for it is saved with the item.
+            Assert.Contains("\"Language\":\"fr\"", File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1));
         }
 
         [Fact]
-        public async Task ImportsWebPagePastedTextAndHtml()
+        public void LinkThatCannotBeFetchedEndsInTheErrorMessage()
         {
-            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("en-US");
-            Application.DataRoot = Path.Combine(Path.GetTempPath(), "ImportTests-" + Guid.NewGuid().ToString("N"));
-            AndroidHost.AppAssembly = typeof(DataClass).Assembly;
-            DataClass.Vmodel ??= new VModel();
-            // Free users may add two items a day; the upgrade dialog offers a one-day trial.
-            AppSettings.RandomDate3 = DateTime.Today;
-
+            var dataDir = newDataDir();
             var socket = new TcpListener(IPAddress.Loopback, 0);
             socket.Start();
-            int port = ((IPEndPoint)socket.LocalEndpoint).Port;
+            string url = "http://127.0.0.1:" + ((IPEndPoint)socket.LocalEndpoint).Port + "/gone.html";
             socket.Stop();
-            string url = "http://127.0.0.1:" + port + "/rivers.html";
-            using var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            _ = Task.Run(async () =>
+
+            using var app = new App(dataDir, view(url));
+            var screen = app.Until(s => s.Contains("-- dialog"));
+            Assert.Contains(url, screen);
+            Assert.Contains("The text could not be read.", screen);
+            Assert.Equal(0, rows(screen));
+        }
+
+        [Fact]
+        public void PdfOpenedWithTheAppIsListedByChapters()
+        {
+            var dataDir = newDataDir();
+            var pdf = makePdf("The Old Mill", 14,
+                ("Chapter One", new[] { "The first page tells how the old mill was built beside the river." }),
+                ("Chapter Two", new[] { "The second page tells how the town saved the mill." }));
+
+            using var app = new App(dataDir, view(pdf));
+            var screen = app.Until(s => rows(s) == 1);
+            Assert.Contains("\"The Old Mill\"", screen);
+
+            // It opens on its first chapter: the outline entry, then the page's text.
+            app.Send("item listView 0");
+            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("old mill was built"));
+            Assert.Contains("#ListItemText \"Chapter One\"", screen);
+            Assert.DoesNotContain("the town saved the mill", screen);
+        }
+
+        [Fact]
+        public void ScannedPdfIsReadByTextRecognitionAndABlankOneIsRefused()
+        {
+            var dataDir = newDataDir();
+            var scan = makeScan("lighthouse", makePdf(null, 28, (null, new[] { "The lighthouse keeper counts ships.", "Every night the lamp turns slowly." })));
+
+            using (var app = new App(dataDir, view(scan)))
             {
-                while (listener.IsListening)
-                {
-                    var context = await listener.GetContextAsync();
-                    var body = Encoding.UTF8.GetBytes(article);
-                    context.Response.ContentType = "text/html; charset=utf-8";
-                    await context.Response.OutputStream.WriteAsync(body);
-                    context.Response.Close();
-                }
+                var screen = app.Until(s => rows(s) == 1);
+                Assert.Contains("\"lighthouse\"", screen);
+                app.Send("item listView 0");
+                screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("lamp turns"));
+                Assert.Contains("#ListItemText \"The lighthouse keeper counts ships.\"", screen);
+            }
+
+            // A PDF with neither text nor anything to recognize is not added.
+            using (var app = new App(dataDir, view(makeScan("blank", makePdf(null, 14, (null, new string[0]))))))
+            {
+                var screen = app.Until(s => s.Contains("-- dialog"));
+                Assert.Contains("The text could not be read.", screen);
+                Assert.Equal(1, rows(screen));
+            }
+        }
+
+        [Fact]
+        public void TextAndHtmlDroppedOnTheListAreAdded()
+        {
+            var dataDir = newDataDir();
+            using var app = new App(dataDir);
+            app.Until(s => s.Contains("#listView"));
+
+            app.Send("drop listView Garden diary: the tomatoes need water every evening.");
+            var screen = app.Until(s => rows(s) == 1);
+            Assert.Contains("Garden diary", screen);
+
+            app.Send("drop listView " + page("Seeds", "Sowing seeds in spring", "",
+                "Sow the seeds thinly in trays of fine compost and keep them warm and moist until the first green shoots appear.",
+                "When the seedlings have two true leaves, move them into small pots so that their roots have room to grow strong."));
+            screen = app.Until(s => rows(s) == 2);
+            Assert.Contains("\"Sowing seeds in spring\"", screen);
+        }
+
+        [Fact]
+        public void PageOpenInTheBrowserIsSavedAsAnArticle()
+        {
+            var dataDir = newDataDir();
+            using var site = new Site(new Dictionary<string, string>
+            {
+                [""] = page("Quiet Rivers | Local News", "How quiet rivers shape the valley", "",
+                    "The river that runs through the valley has been moving slowly for thousands of years, carrying fresh soil to the farms.",
+                    "Farmers along its banks plant early when the current is calm and wait patiently when the spring floods arrive.",
+                    "The town council now plans to protect the old willow trees on the eastern bank, whose roots hold the soil together.")
             });
+            // The browser's home page, the setting its search-engine choice stores, is the local site.
+            Directory.CreateDirectory(Path.Combine(dataDir, "shared_prefs"));
+            File.WriteAllText(Path.Combine(dataDir, "shared_prefs", "xamarin.essentials.json"), new JsonObject { ["SearchEngine"] = site.Url }.ToJsonString());
 
-            // A web page
-            await DataClass.StartAddToSpeechList(new List<TempData> { new TempData { Type = TempDataType.Uri, Text = url, Source = "Test" } });
-            var page = await findItem(x => x.WebLink == url);
-            Assert.NotNull(page);
-            Assert.Equal("How quiet rivers shape the valley", page.Title);
-            Assert.Equal("en", page.Language);
-            var paragraphs = await savedParagraphs(page);
-            Assert.Contains(paragraphs, x => x.Text.StartsWith("The river that runs through the valley"));
-            Assert.Contains(paragraphs, x => x.Text.StartsWith("The town council now plans"));
-            Assert.DoesNotContain(paragraphs, x => x.Text.Contains("Contact us"));
-
-            // Pasted text
-            var clipboard = (ClipboardManager)Application.Context.GetSystemService(Context.ClipboardService);
-            clipboard.PrimaryClip = ClipData.NewPlainText("text", "Morning notes\nThe bakery opens at seven and the first bread is ready soon after.\nBuy two loaves on the way home.");
-            DataClass.Paste();
-            var pasted = await findItem(x => x.Title == "Morning notes");
-            Assert.NotNull(pasted);
-            Assert.Equal(new[] { "Morning notes", "The bakery opens at seven and the first bread is ready soon after.", "Buy two loaves on the way home." },
-                (await savedParagraphs(pasted)).Select(x => x.Text));
-
-            // Pasted HTML
-            await DataClass.StartAddToSpeechList(new List<TempData> { new TempData { Type = TempDataType.Html, Text = article, Source = "Test" } });
-            var html = await findItem(x => x.Id != page.Id && x.Title == "How quiet rivers shape the valley");
-            Assert.NotNull(html);
-            Assert.Contains(await savedParagraphs(html), x => x.Text.StartsWith("Scientists who measured the river"));
-            listener.Stop();
+            using (var app = new App(dataDir, "--activity", "WebActivity"))
+            {
+                var screen = app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
+                app.Send("tap button1");
+                // On a site's home page the app asks: save the article, or just speak.
+                app.Send("menu action_search_help");
+                screen = app.Until(s => s.Contains("-- dialog: Help"));
+                app.Send("tap button1");
+                app.Until(s => s.Contains("== (no activity)"));
+                // The page is imported in the background after the browser has closed.
+                for (int i = 0; i < 60 && !File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1).Contains("How quiet rivers"); i++)
+                    Thread.Sleep(500);
+            }
+            using (var app = new App(dataDir))
+            {
+                var screen = app.Until(s => rows(s) == 1);
+                Assert.Contains("\"How quiet rivers shape the valley\"", screen);
+                Assert.Contains("127.0.0.1", screen);
+            }
         }
     }
 }

@@ -34,6 +34,8 @@ namespace Speech_Central_Android
             base.OnCreate();
             Share_to_Speech.DataClass.Vmodel ??= new Share_to_Speech.VModel();
             RegisterActivityLifecycleCallbacks(new GlobalLifecycle());
+            if (Share_to_Speech.AppSettings.PasteAssistantMode != Share_to_Speech.PasteAssistant.Off)
+                StartService(new Intent(this, typeof(Services.ClipboardService)));
         }
 
         public override void OnLowMemory()

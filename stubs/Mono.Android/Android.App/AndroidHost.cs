@@ -47,6 +47,39 @@ namespace Android.App
         // Exceptions that reached the main loop uncaught (on Android: a crash).
         public static List<Exception> Uncaught { get; } = new List<Exception> ();
 
+        // Holds each utterance of TextToSpeech until the `speak` command (SpeakHeld) lets it finish
+        // (env ANDROID_TTS_HOLD=1); otherwise utterances finish at once.
+        public static bool HoldSpeech { get; set; } = Environment.GetEnvironmentVariable ("ANDROID_TTS_HOLD") == "1";
+
+        // Lets the held utterance finish and waits (running the queue) until the next one is held or
+        // the speech stops; false when nothing was held.
+        public static bool SpeakHeld ()
+        {
+            Looper.MainLooper.Claim ();
+            if (!Android.Speech.Tts.TextToSpeech.ReleaseHeld ())
+                return false;
+            RunUntil (() => Android.Speech.Tts.TextToSpeech.IsHolding, 3000);
+            RunQueue ();
+            return true;
+        }
+
+        // A headset or lock-screen button ("play", "pause", "next", "previous", "forward", "rewind")
+        // sent to the app's active media session.
+        public static void MediaButton (string button)
+        {
+            var callback = Android.Media.Session.MediaSession.ActiveCallback ?? throw new InvalidOperationException ("No active media session");
+            Action press = button switch {
+                "play" => callback.OnPlay,
+                "pause" => callback.OnPause,
+                "next" => callback.OnSkipToNext,
+                "previous" => callback.OnSkipToPrevious,
+                "forward" => callback.OnFastForward,
+                "rewind" => callback.OnRewind,
+                _ => throw new ArgumentException ("No media button " + button),
+            };
+            Main (press);
+        }
+
         // Whether a screen reader (TalkBack) is on, for AccessibilityManager.
         public static bool ScreenReaderOn { get; set; }
 
@@ -190,6 +223,8 @@ namespace Android.App
             var application = CurrentApplication;
             if (!applicationCreated) {
                 applicationCreated = true;
+                // As Xamarin.Android does: the temporary folder (Path.GetTempPath) is the app's cache folder.
+                Environment.SetEnvironmentVariable ("TMPDIR", Application.CacheDirPath);
                 Looper.MainLooper.Dispatch (application.OnCreate);
             }
             if (intent == null) {
@@ -647,6 +682,20 @@ namespace Android.App
             RunQueue ();
         }
 
+        // Drags text from another app onto a view (text/plain, or text/html when it starts with '<') and drops it
+        // there, as Android does: Started first, Drop only if the listener accepted the drag.
+        public static void Drop (string idName, string content)
+        {
+            var view = FindView (idName);
+            bool html = content.TrimStart ().StartsWith ("<");
+            var clip = new ClipData ("", new[] { html ? ClipDescription.MimetypeTextHtml : ClipDescription.MimetypeTextPlain },
+                html ? new ClipData.Item (null, content) : new ClipData.Item (content));
+            Main (() => {
+                if (view.DragListener?.OnDrag (view, new DragEvent (DragAction.Started, clip)) == true)
+                    view.DragListener.OnDrag (view, new DragEvent (DragAction.Drop, clip));
+            });
+        }
+
         // Taps a view by id name; on a dialog, "button1"/"button2"/"button3" (positive/negative/neutral) or a button's text.
         public static void Tap (string idName)
         {
@@ -829,7 +878,7 @@ namespace Android.App
                 Describe (sb, child, shown ? depth + 1 : depth);
         }
 
-        // Runs one console command: tap/longtap/type/menu/item/back/notification/print. Returns what to show.
+        // Runs one console command (see the usage line below). Returns what to show.
         public static string Execute (string line)
         {
             var parts = line.Trim ().Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
@@ -841,11 +890,16 @@ namespace Android.App
             case "type": TypeText (Arg (parts, 1), parts.Length > 2 ? parts[2] : ""); break;
             case "menu": Menu (Arg (parts, 1)); break;
             case "item": Item (Arg (parts, 1), int.Parse (Arg (parts, 2))); break;
+            case "drop": Drop (Arg (parts, 1), Arg (parts, 2)); break;
             case "back": Back (); break;
             case "notification": NotificationAction (int.Parse (Arg (parts, 1)), int.Parse (Arg (parts, 2))); break;
+            // Another app copies text: the clipboard's listeners hear of it.
+            case "copy": Main (() => ((ClipboardManager) CurrentApplication.GetSystemService (Context.ClipboardService)).PrimaryClip = ClipData.NewPlainText ("", line.Trim ().Substring (4).Trim ())); break;
+            case "speak": if (!SpeakHeld ()) return "nothing is being spoken\n"; break;
+            case "media": MediaButton (Arg (parts, 1)); break;
             case "print": RunQueue (); break;
             default:
-                return "commands: tap <id> | longtap <id> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | back | notification <id> <action> | print | quit";
+                return "commands: tap <id> | longtap <id> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | drop <id> <text-or-html> | back | notification <id> <action> | speak | media <play|pause|next|previous|forward|rewind> | copy <text> | print | quit";
             }
             return Screen ();
         }

@@ -6,11 +6,23 @@ namespace Android.Media.Session
 {
     public sealed class MediaSession : Java.Lang.Object
     {
+        static MediaSession active;
         Callback callback;
 
         public MediaSession (Context context, string tag) { }
 
-        public bool Active { get; set; }
+        // The callback of the session that has the media buttons (the last one made active).
+        internal static Callback ActiveCallback => active?.callback;
+
+        public bool Active {
+            get => active == this;
+            set {
+                if (value)
+                    active = this;
+                else if (active == this)
+                    active = null;
+            }
+        }
 
         public void SetCallback (Callback callback) => this.callback = callback;
 

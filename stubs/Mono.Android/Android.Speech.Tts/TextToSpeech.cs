@@ -2,6 +2,8 @@
 // the voices are those of Debian's espeak-ng (`espeak-ng --voices`); Speak records the utterance
 // through AndroidHost.Spoke and fires the progress listener's OnStart, OnRangeStart per word and
 // OnDone, in order, on a worker thread; SynthesizeToFile hands on to `espeak-ng -w file.wav`.
+// With AndroidHost.HoldSpeech (env ANDROID_TTS_HOLD=1) each utterance is held after it starts until
+// the host releases it (ReleaseHeld, the host's `speak` command), so the host can act between utterances.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,6 +22,8 @@ namespace Android.Speech.Tts
     public class TextToSpeech : Java.Lang.Object
     {
         const string EspeakEngine = "espeak-ng";
+        static readonly object holdGate = new object ();
+        static Request held;
         static readonly Lazy<List<Voice>> installedVoices = new Lazy<List<Voice>> (LoadVoices);
 
         readonly object sync = new object ();
@@ -126,6 +130,8 @@ namespace Android.Speech.Tts
                 if (current != null)
                     current.Stopped = true;
             }
+            lock (holdGate)
+                System.Threading.Monitor.PulseAll (holdGate);
             foreach (var request in dropped)
                 progressListener?.OnStop (request.UtteranceId, false);
             return OperationResult.Success;
@@ -181,6 +187,8 @@ namespace Android.Speech.Tts
             bool ok = true;
             if (request.File == null) {
                 Android.App.AndroidHost.Spoke (request.Text);
+                if (Android.App.AndroidHost.HoldSpeech)
+                    Hold (request);
                 foreach (Match word in Regex.Matches (request.Text, @"\S+")) {
                     if (request.Stopped)
                         break;
@@ -195,6 +203,35 @@ namespace Android.Speech.Tts
                 listener?.OnDone (request.UtteranceId);
             else
                 listener?.OnError (request.UtteranceId, TextToSpeechError.Output);
+        }
+
+        void Hold (Request request)
+        {
+            lock (holdGate) {
+                held = request;
+                while (!request.Released && !request.Stopped)
+                    System.Threading.Monitor.Wait (holdGate);
+                if (held == request)
+                    held = null;
+            }
+        }
+
+        // Lets the held utterance finish; false when none is held.
+        internal static bool ReleaseHeld ()
+        {
+            lock (holdGate) {
+                if (held == null)
+                    return false;
+                held.Released = true;
+                held = null;
+                System.Threading.Monitor.PulseAll (holdGate);
+                return true;
+            }
+        }
+
+        // Whether an utterance is being held.
+        internal static bool IsHolding {
+            get { lock (holdGate) return held != null; }
         }
 
         // espeak-ng's speed is in words per minute (175 normal), pitch 0-99 (50 normal) and
@@ -248,7 +285,7 @@ namespace Android.Speech.Tts
         {
             public string Text, UtteranceId, File;
             public Bundle Params;
-            public volatile bool Stopped;
+            public volatile bool Stopped, Released;
         }
     }
 }

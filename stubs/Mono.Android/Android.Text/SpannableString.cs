@@ -39,5 +39,25 @@ namespace Android.Text
         }
 
         public override string ToString () => text;
+
+        // The text with each run covered by a visible background colour (a highlight) in [[ ]], as
+        // the host prints it.
+        internal string Marked ()
+        {
+            var marked = new bool[text.Length];
+            foreach (var s in spans)
+                if (s.What is Android.Text.Style.BackgroundColorSpan b && ((uint) b.BackgroundColor >> 24) != 0)
+                    for (int i = s.Start; i < s.End; i++)
+                        marked[i] = true;
+            var sb = new System.Text.StringBuilder ();
+            for (int i = 0; i < text.Length; i++) {
+                if (marked[i] && (i == 0 || !marked[i - 1]))
+                    sb.Append ("[[");
+                sb.Append (text[i]);
+                if (marked[i] && (i + 1 == text.Length || !marked[i + 1]))
+                    sb.Append ("]]");
+            }
+            return sb.ToString ();
+        }
     }
 }

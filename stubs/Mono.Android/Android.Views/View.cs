@@ -66,6 +66,11 @@ namespace Android.Views
             bool OnDrag (View v, DragEvent e);
         }
 
+        // The drop target's listener; the host's "drop" command hands it Started, then Drop if it accepts.
+        internal IOnDragListener DragListener { get; private set; }
+
+        public void SetOnDragListener (IOnDragListener l) => DragListener = l;
+
         public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
         public View FindViewById (int id) => id == 0 ? null : FindViewTraversal (id);

@@ -73,7 +73,7 @@ namespace Android.Widget
         }
 
         protected internal override string ScreenText
-            => "\"" + Text + "\"" + (string.IsNullOrEmpty (Text) && !string.IsNullOrEmpty (Hint) ? " (hint: " + Hint + ")" : "");
+            => "\"" + (text is Android.Text.SpannableString spanned ? spanned.Marked () : Text) + "\"" + (string.IsNullOrEmpty (Text) && !string.IsNullOrEmpty (Hint) ? " (hint: " + Hint + ")" : "");
     }
 
     public class EditText : TextView

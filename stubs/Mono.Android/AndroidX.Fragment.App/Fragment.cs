@@ -182,6 +182,9 @@ namespace AndroidX.Fragment.App
                 fragment.Resume ();
         }
 
+        // A fragment whose view another view holds (a pager's page): resumed and paused with the activity.
+        internal void Track (int containerViewId, Fragment fragment) => fragments.Add ((containerViewId, fragment));
+
         internal void Detach (Fragment fragment)
         {
             fragments.RemoveAll (f => f.Fragment == fragment);

@@ -73,7 +73,8 @@ namespace AndroidX.RecyclerView.Widget
         // Binds a holder to every item, reusing the earlier holders of the same view type.
         void Layout ()
         {
-            if (!dirty || adapter == null)
+            // A layout pass also follows a changed item count.
+            if (adapter == null || (!dirty && bound.Count == adapter.ItemCount))
                 return;
             dirty = false;
             var pool = bound.ToList ();

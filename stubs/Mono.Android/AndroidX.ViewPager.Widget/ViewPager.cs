@@ -53,6 +53,7 @@ namespace AndroidX.ViewPager.Widget
                 }
             if (!pages.TryGetValue (current, out var page)) {
                 page = pages[current] = fragments.FragmentAt (current);
+                fragments.Manager.Track (Id, page);
                 var view = page.Create (fragments.Manager.Activity, this);
                 if (view != null)
                     AddView (view);

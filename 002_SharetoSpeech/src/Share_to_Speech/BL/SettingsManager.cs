@@ -28,12 +28,12 @@ namespace Share_to_Speech.BL
             var context = view.Context;
 
             container.AddView(new TextView(context) { Text = DataClass.GetResourceString(Resource.String.PasteAssistant) });
-            pasteAssistantSpinner = new Spinner(context) { Adapter = new ThemeSpinnerAdapter(Enum.GetNames(typeof(PasteAssistant))) };
+            pasteAssistantSpinner = new Spinner(context) { Id = Resource.Id.pasteAssistantSpinner, Adapter = new ThemeSpinnerAdapter(Enum.GetNames(typeof(PasteAssistant))) };
             container.AddView(pasteAssistantSpinner);
 
             visualHeader = new TextView(context) { Text = "Aa" };
             container.AddView(visualHeader);
-            fontSizeSpinner = new Spinner(context) { Adapter = new ThemeSpinnerAdapter(fontSizes.Select(x => x.ToString()).ToList()) };
+            fontSizeSpinner = new Spinner(context) { Id = Resource.Id.fontSizeSpinner, Adapter = new ThemeSpinnerAdapter(fontSizes.Select(x => x.ToString()).ToList()) };
             container.AddView(fontSizeSpinner);
 
             OnResume();

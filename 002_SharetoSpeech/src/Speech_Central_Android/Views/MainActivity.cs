@@ -11,7 +11,8 @@ namespace Speech_Central_Android.Views
 {
     /// <summary>
     /// The launcher: the reading list. It also takes text, HTML and links shared to the app, links
-    /// and PDFs opened with it, and the app's own speechcentral: links (which only bring it up).
+    /// and PDFs opened with it, text dropped on the list, and the app's own speechcentral: links
+    /// (which only bring it up).
     /// </summary>
     [Activity(Label = "@string/app_name", MainLauncher = true, LaunchMode = LaunchMode.SingleTask, Theme = "@style/CompatTheme")]
     [IntentFilter(new[] { Intent.ActionSend }, Categories = new[] { Intent.CategoryDefault }, DataMimeTypes = new[] { "text/plain", "text/html" })]
@@ -25,6 +26,8 @@ namespace Speech_Central_Android.Views
         {
             base.OnCreate(savedInstanceState);
             ListView.Adapter = adapter = new SpeechListAdapter();
+            // Text, HTML and documents dragged from another app onto the list are imported.
+            ListView.SetOnDragListener(new Share_to_Speech.Helpers.OnDragListener(ContentResolver));
             await DataClass.Vmodel.LoadCurrentCollection();
             await handleIntent(Intent);
         }
