@@ -112,6 +112,45 @@ namespace Speech_Central_Android
 			// aapt resource value: 0x7F060043
 			public const int NavigationItem = 2131099715;
 			
+			// aapt resource value: 0x7F060049
+			public const int SpeedUpItem = 2131099721;
+			
+			// aapt resource value: 0x7F06004A
+			public const int SlowDownItem = 2131099722;
+			
+			// aapt resource value: 0x7F06004B
+			public const int BookmarkItem = 2131099723;
+			
+			// aapt resource value: 0x7F06004C
+			public const int NewTextItem = 2131099724;
+			
+			// aapt resource value: 0x7F06004D
+			public const int BrowserItem = 2131099725;
+			
+			// aapt resource value: 0x7F06004E
+			public const int SettingsItem = 2131099726;
+			
+			// aapt resource value: 0x7F06004F
+			public const int VoicesItem = 2131099727;
+			
+			// aapt resource value: 0x7F060050
+			public const int CloudVoicesItem = 2131099728;
+			
+			// aapt resource value: 0x7F060051
+			public const int AboutItem = 2131099729;
+			
+			// aapt resource value: 0x7F060052
+			public const int ExportAudioItem = 2131099730;
+			
+			// aapt resource value: 0x7F060053
+			public const int EditTextItem = 2131099731;
+			
+			// aapt resource value: 0x7F060054
+			public const int PdfPagesItem = 2131099732;
+			
+			// aapt resource value: 0x7F060055
+			public const int CommentItem = 2131099733;
+			
 			// aapt resource value: 0x7F06000C
 			public const int NextSpinner = 2131099660;
 			
@@ -416,6 +455,12 @@ namespace Speech_Central_Android
 			// aapt resource value: 0x7F080005
 			public const int text_display_menu = 2131230725;
 			
+			// aapt resource value: 0x7F080006
+			public const int main_menu = 2131230726;
+			
+			// aapt resource value: 0x7F080007
+			public const int item_menu = 2131230727;
+			
 			private Menu()
 			{
 			}
@@ -582,6 +627,9 @@ namespace Speech_Central_Android
 			
 			// aapt resource value: 0x7F120052
 			public const int SettingsTitle_Navigation = 2131886162;
+			
+			// aapt resource value: 0x7F1201DE
+			public const int ToggleBookmark = 2131886558;
 			
 			// aapt resource value: 0x7F120018
 			public const int Speak = 2131886104;

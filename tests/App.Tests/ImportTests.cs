@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -56,6 +57,8 @@ namespace App.Tests
                 }
                 return screen;
             }
+
+            public string Output { get { lock (output) return output.ToString(); } }
 
             public void Send(string command) => process.StandardInput.WriteLine(command);
 
@@ -194,8 +197,8 @@ namespace App.Tests
 
             app.Send("item listView 0");
             screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("Le vieux registre"));
-            Assert.Contains("\"Le vieux moulin du village tourne depuis plus de deux siècles", screen);
-            Assert.Contains("\"Sur la deuxième page, le meunier prend sa retraite", screen);
+            Assert.Contains("Le vieux moulin du village tourne depuis plus de deux siècles", screen);
+            Assert.Contains("Sur la deuxième page, le meunier prend sa retraite", screen);
             Assert.DoesNotContain("Contact us", screen);
             // The language identified for it is saved with the item.
             Assert.Contains("\"Language\":\"fr\"", File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1));
@@ -229,11 +232,12 @@ namespace App.Tests
             var screen = app.Until(s => rows(s) == 1);
             Assert.Contains("\"The Old Mill\"", screen);
 
-            // It opens on its first chapter: the outline entry, then the page's text.
+            // Its outline entries are its chapters, each read with its title.
             app.Send("item listView 0");
-            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("old mill was built"));
-            Assert.Contains("#ListItemText \"Chapter One\"", screen);
-            Assert.DoesNotContain("the town saved the mill", screen);
+            screen = app.Until(s => s.Contains("last: The second page tells how the town saved the mill."));
+            Assert.Contains("The Old Mill - Chapter Two", screen);
+            var spoken = Regex.Matches(app.Output, @"\(speaks\) (.*)").Select(m => m.Groups[1].Value.Trim()).ToList();
+            Assert.Equal(new[] { "Chapter One", "The first page tells how the old mill was built beside the river.", "Chapter Two", "The second page tells how the town saved the mill." }, spoken);
         }
 
         [Fact]
@@ -248,7 +252,7 @@ namespace App.Tests
                 Assert.Contains("\"lighthouse\"", screen);
                 app.Send("item listView 0");
                 screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("lamp turns"));
-                Assert.Contains("#ListItemText \"The lighthouse keeper counts ships.\"", screen);
+                Assert.Contains("The lighthouse keeper counts ships.", screen);
             }
 
             // A PDF with neither text nor anything to recognize is not added.

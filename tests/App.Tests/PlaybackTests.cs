@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
-using Android.App;
-using Share_to_Speech;
-using Share_to_Speech.Data;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Android.Content;
 using Xunit;
 
 // The app keeps its state in statics (DataClass.Vmodel, the data folder, the host), so its tests run one at a time.
@@ -14,96 +14,308 @@ using Xunit;
 
 namespace App.Tests
 {
+    /// <summary>
+    /// Reading aloud, from the start command: each test starts the host program on a new data
+    /// folder with a shared item, opens it from the reading list and drives the reading screen, its
+    /// navigation screen and the media buttons. The speech is held after each utterance until the
+    /// host's `speak` command (ANDROID_TTS_HOLD=1), so the controls act between utterances.
+    /// </summary>
     public class PlaybackTests
     {
-        static readonly string[] chapterOne = { "First paragraph. It has two sentences.", "Second paragraph here.", "Third paragraph here." };
-        static readonly string[] chapterTwo = { "Fourth paragraph starts chapter two.", "Fifth paragraph ends the book." };
+        const string twoChapters = "First paragraph. It has two sentences.\nSecond paragraph here.\nThird paragraph here.\n<chapter/>\nFourth paragraph starts chapter two.\nFifth paragraph ends the book.";
+        const string withTitles = "<!DOCTYPE html><html lang=\"en\"><head><title>Valley</title></head><body><article><h1>The valley day</h1>" +
+            "<h2>Morning in the valley</h2><p>The sun rose slowly over the quiet hills, and the birds in the old willow trees began to sing their long morning songs.</p>" +
+            "<p>A farmer walked out to the wide field beside the river, carrying his tools and a small basket of bread for the day.</p>" +
+            "<h2>Evening in the valley</h2><p>The warm light faded slowly behind the western mountains, and the long shadows stretched across the empty roads.</p>" +
+            "<p>Everyone in the village went home to rest after the long working day, and the lamps were lit one by one.</p></article></body></html>";
 
-        static async Task waitFor(Func<bool> condition)
+        static readonly string[] shareText = { "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=" + twoChapters };
+        static readonly string[] shareHtml = { "--action", Intent.ActionSend, "--type", "text/html", "--extra", Intent.ExtraText + "=Valley", "--extra", Intent.ExtraHtmlText + "=" + withTitles };
+
+        /// <summary>
+        /// The host program as a child process; each command returns the screen it printed.
+        /// </summary>
+        sealed class Host : IDisposable
         {
-            for (int i = 0; i < 1000 && !condition(); i++)
-                await Task.Delay(20);
-            Assert.True(condition());
+            readonly Process process;
+            readonly StringBuilder output = new StringBuilder();
+
+            public Host(string dataDir, string[] args)
+            {
+                var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+                start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
+                foreach (var arg in args)
+                    start.ArgumentList.Add(arg);
+                start.Environment["ANDROID_DATA_DIR"] = dataDir;
+                start.Environment["ANDROID_TTS_HOLD"] = "1";
+                process = Process.Start(start);
+                // Read as it comes: the end mark has no line end.
+                new Thread(() =>
+                {
+                    var buffer = new char[4096];
+                    int n;
+                    while ((n = process.StandardOutput.Read(buffer, 0, buffer.Length)) > 0)
+                        lock (output) output.Append(buffer, 0, n);
+                }) { IsBackground = true }.Start();
+            }
+
+            string all { get { lock (output) return output.ToString(); } }
+
+            /// <summary>
+            /// Runs a command; an unknown one ("help") after it marks the end of its screen.
+            /// </summary>
+            public string Do(string command)
+            {
+                int from = all.Length;
+                process.StandardInput.WriteLine(command);
+                process.StandardInput.WriteLine("help");
+                for (var deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(50))
+                {
+                    var text = all.Substring(from);
+                    int end = text.IndexOf("commands:");
+                    if (end >= 0)
+                        return text.Substring(0, end);
+                }
+                throw new TimeoutException(command + ":\n" + all.Substring(from));
+            }
+
+            /// <summary>
+            /// Prints the screen until it shows what is asked (30 s at most).
+            /// </summary>
+            public string Until(Func<string, bool> shows)
+            {
+                var deadline = DateTime.UtcNow.AddSeconds(30);
+                string screen = Do("print");
+                while (!shows(screen) && DateTime.UtcNow < deadline)
+                {
+                    Thread.Sleep(200);
+                    screen = Do("print");
+                }
+                Assert.True(shows(screen), screen);
+                return screen;
+            }
+
+            public List<string> Spoken => Regex.Matches(all, @"\(speaks(?: at rate [0-9.]+)?\) ([^\r\n]*)").Select(m => m.Groups[1].Value).ToList();
+
+            public string LastSpoken => Spoken.LastOrDefault();
+
+            public string Output => all;
+
+            /// <summary>
+            /// The row of the reading list that shows the title.
+            /// </summary>
+            public int RowOf(string screen, string title) => Regex.Matches(screen, "#titleTextView \"(.*)\"").Select(m => m.Groups[1].Value).ToList().IndexOf(title);
+
+            public void Dispose()
+            {
+                process.StandardInput.WriteLine("quit");
+                Assert.True(process.WaitForExit(30000));
+                Assert.DoesNotContain("FATAL EXCEPTION", all);
+                process.Dispose();
+            }
         }
 
-        static List<string> spokenSince(int start)
+        static int rows(string screen) => Regex.Matches(screen, "#titleTextView").Count;
+
+        static string newDataDir() => Directory.CreateTempSubdirectory("sts-play-").FullName;
+
+        /// <summary>
+        /// Opens the list's row and waits until its first utterance is being spoken.
+        /// </summary>
+        static string open(Host host, int row, string first)
         {
-            lock (AndroidHost.Spoken)
-                return AndroidHost.Spoken.Skip(start).ToList();
+            host.Do("item listView " + row);
+            return host.Until(s => s.StartsWith("== ParagraphsActivity") && s.Contains("[[" + first));
         }
 
         [Fact]
-        public void ReadsTwoChaptersInOrderAndMovesByParagraph()
+        public void ReadsAnItemOfTwoChaptersInOrderWithPauseAndResume()
         {
-            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("en-US");
-            Application.DataRoot = Path.Combine(Path.GetTempPath(), "PlaybackTests-" + Guid.NewGuid().ToString("N"));
-            AndroidHost.AppAssembly = typeof(DataClass).Assembly;
-            DataClass.Vmodel ??= new VModel();
-            var vmodel = DataClass.Vmodel;
+            using var host = new Host(newDataDir(), shareText);
+            host.Until(s => rows(s) == 1);
 
-            // The TTS engine starts through the main-thread queue, which this thread runs.
-            var scenario = Task.Run(async () =>
+            // Opening the item shows its first chapter and reads it, the sentence being read marked.
+            var screen = open(host, 0, "First paragraph.");
+            Assert.Contains("\"[[First paragraph.]] It has two sentences.\"", screen);
+            Assert.Contains("\"Second paragraph here.\"", screen);
+            Assert.Contains("(ongoing)", screen);
+            screen = host.Do("speak");
+            Assert.Contains("\"First paragraph. [[It has two sentences.]]\"", screen);
+
+            // Paused, nothing more is read; play reads on from the paused sentence.
+            screen = host.Do("menu PlayPauseItem");
+            Assert.DoesNotContain("(ongoing)", screen);
+            Assert.Equal("nothing is being spoken\n", host.Do("speak"));
+            Assert.Equal(2, host.Spoken.Count);
+            host.Do("menu PlayPauseItem");
+            host.Until(s => host.Spoken.Count == 3);
+            Assert.Equal("It has two sentences.", host.LastSpoken);
+
+            host.Do("speak");
+            host.Do("speak");
+            // The second chapter follows the first on the screen and in the reading.
+            screen = host.Do("speak");
+            Assert.Contains("\"[[Fourth paragraph starts chapter two.]]\"", screen);
+            Assert.DoesNotContain("Second paragraph here.", screen);
+            host.Do("speak");
+            screen = host.Do("speak");
+            Assert.Equal(new[] { "First paragraph.", "It has two sentences.", "It has two sentences.", "Second paragraph here.", "Third paragraph here.",
+                "Fourth paragraph starts chapter two.", "Fifth paragraph ends the book." }, host.Spoken);
+            // Read to the end: the player stops.
+            Assert.DoesNotContain("(ongoing)", host.Until(s => !s.Contains("(ongoing)")));
+        }
+    
+
+        [Fact]
+        public void MovesBySentenceParagraphChapterAndTitleFromTheNavigationScreen()
+        {
+            var dataDir = newDataDir();
+            using (var first = new Host(dataDir, shareHtml))
+                first.Until(s => rows(s) == 1);
+            using var host = new Host(dataDir, shareText);
+            var list = host.Until(s => rows(s) == 2);
+
+            open(host, host.RowOf(list, "First paragraph. It has two sentences."), "First paragraph.");
+            host.Do("menu NavigationItem");
+            // The chapters tab lists both; a tap reads the second from its start.
+            var screen = host.Until(s => s.Contains("page 0 of 5") && s.Contains("#text1 \"2\""));
+            host.Do("item list 1");
+            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+
+            // The other commands: previous chapter, next and previous sentence and paragraph, next chapter.
+            host.Do("item navigationViewPager 4");
+            foreach (var (row, spoken) in new[] { (11, "First paragraph."), (4, "It has two sentences."), (3, "First paragraph."), (6, "Second paragraph here."),
+                (4, "Third paragraph here."), (5, "Second paragraph here."), (12, "Fourth paragraph starts chapter two.") })
             {
-                // Imported text with a chapter mark becomes an item of two chapters.
-                var item = await DataClass.TempDataToItem(new TempData
-                {
-                    Type = TempDataType.Text,
-                    Text = string.Join("\n", chapterOne) + "\n<chapter/>\n" + string.Join("\n", chapterTwo),
-                    Title = "Two chapters",
-                    Language = "en",
-                    ForceLanguage = true
-                }, 0);
-                var added = await vmodel.addItem(item, false, false);
-                Assert.True(added.HasChapters);
+                int count = host.Spoken.Count;
+                host.Do("item list " + row);
+                host.Until(s => host.Spoken.Count > count);
+                Assert.Equal(spoken, host.LastSpoken);
+            }
 
-                // Pauses as the given sentence is about to be spoken, as a tap on pause would.
-                string pauseAt = "Second paragraph here.";
-                vmodel.PropertyChanged += async (sender, e) =>
-                {
-                    if (e.PropertyName == nameof(VModel.CurrentSentence) && vmodel.CurrentSentence == pauseAt)
-                    {
-                        pauseAt = null;
-                        await vmodel.DoPause("Test");
-                    }
-                };
+            // Titles of the other item: next and previous title, and a tap in the titles tab.
+            host.Do("back");
+            host.Do("back");
+            open(host, host.RowOf(host.Do("print"), "Morning in the valley"), "Morning in the valley");
+            host.Do("menu NavigationItem");
+            host.Do("item navigationViewPager 4");
+            host.Do("item list 8");
+            host.Until(s => host.LastSpoken == "Evening in the valley");
+            host.Do("item list 7");
+            host.Until(s => host.LastSpoken == "Morning in the valley");
+            host.Do("item navigationViewPager 1");
+            host.Until(s => s.Contains("#text1 \"Evening in the valley\""));
+            host.Do("item list 1");
+            host.Until(s => host.LastSpoken == "Evening in the valley");
+            host.Do("back");
+            Assert.Contains("\"[[Evening in the valley]]\"", host.Until(s => s.StartsWith("== ParagraphsActivity")));
+        }
+    
 
-                int start = AndroidHost.Spoken.Count;
-                await vmodel.SetNowSpeakingItem(added, "Test");
-                await vmodel.DoPlay("Test");
-                await waitFor(() => pauseAt == null && !vmodel.IsPlaying);
-                Assert.Equal(new[] { "First paragraph.", "It has two sentences." }, spokenSince(start));
-                Assert.Equal(0, vmodel.Chapter);
-                Assert.Equal(2, vmodel.Progress);
-                // The sentence being read is marked in its paragraph only.
-                Assert.Equal(new Tuple<int, int>(0, chapterOne[1].Length), vmodel.Paragraphs.GetElement(1).Item1.SentenceHighlight);
-                Assert.Equal(0, vmodel.Paragraphs.GetElement(0).Item1.SentenceHighlight.Item2);
+        [Fact]
+        public void MediaButtonsDriveThePlayerAndItsNotification()
+        {
+            using var host = new Host(newDataDir(), shareHtml);
+            host.Until(s => rows(s) == 1);
+            // Playing puts the player's service in the foreground with its notification.
+            var screen = open(host, 0, "Morning in the valley");
+            Assert.Contains("#412 Morning in the valley (ongoing)", screen);
 
-                // Moving while paused reads nothing.
-                await vmodel.NextParagraph("Test");
-                Assert.Equal(3, vmodel.Progress);
-                await vmodel.PreviousParagraph("Test");
-                Assert.Equal(2, vmodel.Progress);
-                Assert.Equal(2, spokenSince(start).Count);
+            // Headset buttons by the default settings: next and previous go by title, fast forward and
+            // rewind by some seconds, play/pause toggles.
+            host.Do("media next");
+            host.Until(s => host.LastSpoken == "Evening in the valley");
+            host.Do("media previous");
+            host.Until(s => host.LastSpoken == "Morning in the valley");
+            host.Do("media forward");
+            host.Until(s => host.LastSpoken != "Morning in the valley");
+            var forward = host.LastSpoken;
+            Assert.StartsWith("A farmer walked", forward);
+            host.Do("media rewind");
+            host.Until(s => host.LastSpoken == "Morning in the valley");
+            screen = host.Do("media pause");
+            Assert.Contains("#412 Morning in the valley\n", host.Until(s => !s.Contains("(ongoing)")));
+            Assert.Equal("nothing is being spoken\n", host.Do("speak"));
+            host.Do("media play");
+            Assert.Contains("(ongoing)", host.Until(s => s.Contains("(ongoing)")));
 
-                // Resuming reads on from the paused sentence into the second chapter.
-                pauseAt = chapterTwo[1];
-                await vmodel.DoPlay("Test");
-                await waitFor(() => pauseAt == null && !vmodel.IsPlaying);
-                Assert.Equal(new[] { "Second paragraph here.", "Third paragraph here.", chapterTwo[0] }, spokenSince(start).Skip(2));
-                Assert.Equal(1, vmodel.Chapter);
-                Assert.Equal(2, vmodel.Progress);
+            // A quick volume down and up runs its command (by default: back to the start).
+            host.Do("media next");
+            host.Until(s => host.LastSpoken == "Evening in the valley");
+            host.Do("volume down");
+            host.Do("volume up");
+            host.Until(s => host.LastSpoken == "Morning in the valley");
+            // A call takes the audio focus for a while: reading pauses and then goes on.
+            host.Do("focus loss");
+            host.Until(s => !s.Contains("(ongoing)"));
+            host.Do("focus gain");
+            host.Until(s => s.Contains("(ongoing)") && host.Spoken.Count == 9);
+            Assert.Equal(new[] { "Morning in the valley", "Evening in the valley", "Morning in the valley", forward, "Morning in the valley", "Morning in the valley",
+                "Evening in the valley", "Morning in the valley", "Morning in the valley" }, host.Spoken);
+        }
+    
 
-                await vmodel.PreviousParagraph("Test");
-                Assert.Equal(1, vmodel.Progress);
-                await vmodel.DoPlay("Test");
-                await waitFor(() => !vmodel.IsPlaying && spokenSince(start).Count == 7);
-                Assert.Equal(chapterTwo, spokenSince(start).Skip(5));
-                // Read to the end: the item starts over next time.
-                Assert.Equal(0, added.Chapter);
-                Assert.Equal(0, added.Paragraph);
-            });
-            Assert.True(AndroidHost.RunUntil(() => scenario.IsCompleted, 120000));
-            scenario.GetAwaiter().GetResult();
+        [Fact]
+        public void RewindsForwardsAndChangesTheSpeed()
+        {
+            using var host = new Host(newDataDir(), shareHtml);
+            host.Until(s => rows(s) == 1);
+            open(host, 0, "Morning in the valley");
+            Assert.Contains("(speaks) Morning in the valley", host.Output);
+
+            // Faster from the next utterance on.
+            host.Do("menu SpeedUpItem");
+            host.Do("menu NavigationItem");
+            host.Do("item navigationViewPager 4");
+            // Forward and rewind skip about ten seconds of text, sentence by sentence.
+            host.Do("item list 2");
+            host.Until(s => host.LastSpoken.StartsWith("A farmer walked"));
+            Assert.Contains("(speaks at rate 1.2) A farmer walked", host.Output);
+            host.Do("item list 1");
+            host.Until(s => host.Spoken.Count == 3);
+            Assert.Contains("(speaks at rate 1.2) Morning in the valley", host.Output);
+
+            // Slower: two steps down from there.
+            host.Do("back");
+            host.Do("menu SlowDownItem");
+            host.Do("menu SlowDownItem");
+            host.Do("speak");
+            Assert.Contains("(speaks at rate 0.9) The sun rose slowly", host.Output);
+        }
+
+        [Fact]
+        public void GoesToBookmarksAndRecentPositionsFromTheNavigationScreen()
+        {
+            using var host = new Host(newDataDir(), shareText);
+            host.Until(s => rows(s) == 1);
+            open(host, 0, "First paragraph.");
+            host.Do("speak");
+            host.Do("speak");
+            // The paragraph being read gets a bookmark.
+            host.Do("menu BookmarkItem");
+            var screen = host.Do("speak");
+            Assert.True(Regex.IsMatch(screen, "#BookmarkIndicator\\s+TextView #ListItemText \"Second paragraph here.\""), screen);
+            Assert.Single(Regex.Matches(screen, "#BookmarkIndicator"));
+
+            // Leaving for the second chapter keeps the position left as a recent one.
+            host.Do("menu NavigationItem");
+            host.Do("item list 1");
+            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+            host.Do("item navigationViewPager 2");
+            host.Until(s => s.Contains("page 2 of 5") && s.Contains("#text1 \"Second paragraph here.\""));
+            host.Do("item list 0");
+            host.Until(s => host.LastSpoken == "Second paragraph here.");
+
+            host.Do("item navigationViewPager 3");
+            screen = host.Until(s => s.Contains("page 3 of 5") && s.Contains("#text1 \"Fourth paragraph starts chapter two.\""));
+            Assert.Contains("#text1 \"Third paragraph here.\"", screen);
+            host.Do("item list 0");
+            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+
+            // The previous-bookmark command of the other tab goes back to it as well.
+            host.Do("item navigationViewPager 4");
+            host.Do("item list 9");
+            host.Until(s => host.Spoken.Count(x => x == "Second paragraph here.") == 3);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace App.Tests
 
             public void Dispose()
             {
-                Send("quit"); File.WriteAllText("/tmp/svc-out-" + process.Id + ".txt", Output); // DEBUG
+                Send("quit");
                 Assert.True(process.WaitForExit(30000));
                 Assert.DoesNotContain("FATAL EXCEPTION", Output);
             }
@@ -159,18 +159,19 @@ namespace App.Tests
             var env = new Dictionary<string, string> { ["POCKET_URL"] = pocketUrl.ToString() };
             Func<bool> favorite = () => (string)JsonNode.Parse(File.ReadAllText(state))["items"]["7"]["favorite"] == "1";
 
-            using (var app = new App(dataDir, env, share("A text shared to the app.")))
+            // Speech is held at each utterance (ANDROID_TTS_HOLD), so the button is pressed while
+            // the article is being read.
+            var server = new PocketServer(state, pocketUrl);
+            server.Start();
+            using (var app = new App(dataDir, new Dictionary<string, string>(env) { ["ANDROID_TTS_HOLD"] = "1" }, share("A text shared to the app.")))
             {
                 // Adding an item starts a sync, which brings the article in.
-                using (var server = new PocketServer(state, pocketUrl))
-                {
-                    server.Start();
-                    var screen = app.Until(s => rows(s) == 2 && s.Contains("Saved for later"));
-                    Assert.Contains("Saved for later", screen);
-                }
+                var screen = app.Until(s => rows(s) == 2 && s.Contains("Saved for later"));
+                Assert.Contains("Saved for later", screen);
+                server.Dispose();
                 // With Pocket out of reach, the favorite made while reading it is kept for later.
                 app.Send("item listView " + positionOf(app.Until(s => true), "Saved for later"));
-                app.Until(s => s.StartsWith("== ParagraphsActivity") && s.Contains("-- spoken"));
+                app.Until(s => s.StartsWith("== ParagraphsActivity") && s.Contains("-- spoken (1)"));
                 app.Send("media next");
                 Thread.Sleep(2000);
             }
@@ -186,7 +187,7 @@ namespace App.Tests
             }
 
             // The next sync sends the kept favorite.
-            using (var server = new PocketServer(state, pocketUrl))
+            using (server = new PocketServer(state, pocketUrl))
             {
                 server.Start();
                 using var app = new App(dataDir, env, share("Another shared text."));
@@ -195,6 +196,18 @@ namespace App.Tests
                     Thread.Sleep(250);
                 Assert.True(favorite());
             }
+        }
+
+        [Fact]
+        public void ReviewIsAskedForOnceAfterLongListening()
+        {
+            var dataDir = newDataDir();
+            // Four long items were listened to; the store's review flow runs once at the next start.
+            setSetting(dataDir, "WorkCount", "4");
+            var prefs = Path.Combine(dataDir, "shared_prefs", "xamarin.essentials.json");
+            using (var app = new App(dataDir, null))
+                app.Until(s => File.ReadAllText(prefs).Contains("ratingsShown"));
+            Assert.Equal("True", (string)JsonNode.Parse(File.ReadAllText(prefs))["ratingsShown"]);
         }
 
         static int positionOf(string screen, string title)

@@ -705,7 +705,11 @@ namespace Share_to_Speech
                     if (++s >= sentenceCount(p))
                     {
                         if (p >= vmodel.ParagraphsCount)
+                        {
+                            // The end: the last sentence is read.
+                            s--;
                             break;
+                        }
                         p++;
                         s = 0;
                     }

@@ -108,6 +108,12 @@ namespace Share_to_Speech
                 AppSettings.DefaultSetting = AppSettings.DefaultSetting + 1;
                 item.IsNowSpeakingCommand = job.SpeakNow;
                 var added = await Vmodel.addItem(item, false, true);
+                // A document's original is kept for its page view (NoBackupDir/Originals/{Id}{Extension}).
+                if (!string.IsNullOrEmpty(job.Extension) && job.Files.Any())
+                {
+                    Directory.CreateDirectory(Path.Combine(IO.NoBackupDir, "Originals"));
+                    File.Copy(job.Files[0].Path, Path.Combine(IO.NoBackupDir, "Originals", added.Id + job.Extension), true);
+                }
                 RegisterEvent(job.SpeakNow ? nowSpeakingString : addToListString, job.Source);
                 if (job.SpeakNow)
                 {
@@ -368,7 +374,9 @@ namespace Share_to_Speech
             }
             if (string.IsNullOrWhiteSpace(data.Title))
                 data.Title = name;
-            data.WebLink = url ?? "";
+            data.WebLink = url ?? extension;
+            data.Extension = extension;
+            data.Files.Add(file);
             data.Source = source;
             data.ParentFolderId = Vmodel.FolderId;
             await StartAddToSpeechList(new List<TempData>() { data });

@@ -68,26 +68,22 @@ namespace Share_to_Speech
         }
 
         /// <summary>
-        /// Moves to the first paragraph of the next page. With move set, the page is turned even
-        /// when no paragraph starts on it.
+        /// While playing, reading jumps to the first paragraph of the next page and the Page
+        /// change redraws the screen; with move (paused) the screen turns the page itself.
         /// </summary>
         public async void NextPage(string source, bool move)
         {
-            var paragraph = Paragraphs.Collection.Skip(Math.Max(Progress, 0)).FirstOrDefault(x => x.Page > Page);
+            var paragraph = move ? null : Paragraphs.Collection.Skip(Math.Max(Progress, 0)).FirstOrDefault(x => x.Page > Page);
             if (paragraph != null)
                 await SetProgress(Paragraphs.GetElementIndex(paragraph) + 1);
-            else if (move)
-                Page++;
             DataClass.RegisterEvent("NextPage", source);
         }
 
         public async void PreviousPage(string source, bool move)
         {
-            var paragraph = Paragraphs.Collection.FirstOrDefault(x => x.Page == Page - 1);
+            var paragraph = move ? null : Paragraphs.Collection.FirstOrDefault(x => x.Page == Page - 1);
             if (paragraph != null)
                 await SetProgress(Paragraphs.GetElementIndex(paragraph) + 1, false, false, true, true);
-            else if (move && Page > 0)
-                Page--;
             DataClass.RegisterEvent("PreviousPage", source);
         }
 

@@ -10,8 +10,8 @@ using Speech_Central_Android.Views;
 namespace Speech_Central_Android
 {
     /// <summary>
-    /// The reading screen: the paragraphs of the item being spoken, with play/pause and the
-    /// navigation tabs in the menu.
+    /// The reading screen: the paragraphs of the item being spoken, with play/pause, the
+    /// navigation tabs, reading speed and a bookmark in the menu.
     /// </summary>
     [Activity(Theme = "@style/CompatTheme")]
     public class ParagraphsActivity : BaseCompatActivity
@@ -49,6 +49,15 @@ namespace Speech_Central_Android
                     return true;
                 case Resource.Id.NavigationItem:
                     StartActivity(typeof(NavigationActivity));
+                    return true;
+                case Resource.Id.SpeedUpItem:
+                    DataClass.Vmodel.SpeedUp("Menu");
+                    return true;
+                case Resource.Id.SlowDownItem:
+                    DataClass.Vmodel.SlowDown("Menu");
+                    return true;
+                case Resource.Id.BookmarkItem:
+                    _ = DataClass.Vmodel.ToggleBookmark("Menu", false);
                     return true;
                 default:
                     return base.OnOptionsItemSelected(item);

@@ -108,6 +108,10 @@ namespace Android.App
         public virtual bool OnPrepareOptionsMenu (IMenu menu) => true;
         public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
         public virtual bool OnContextItemSelected (IMenuItem item) => false;
+        public virtual void OnCreateContextMenu (IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo) { }
+
+        // A long press on the view (or a list's row) opens the context menu that OnCreateContextMenu fills.
+        public void RegisterForContextMenu (View view) => view.ContextMenuCreated += (s, e) => OnCreateContextMenu (e.Menu, e.V, e.MenuInfo);
         public virtual void OnContextMenuClosed (IMenu menu) { }
         public virtual void OnTrimMemory (TrimMemory level) { }
         public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, Permission[] grantResults) { }

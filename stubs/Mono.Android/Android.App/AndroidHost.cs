@@ -86,10 +86,11 @@ namespace Android.App
         // Where screen lines go as they happen (spoken text, outside intents, crashes); null to keep quiet.
         public static TextWriter Log { get; set; }
 
-        public static void Spoke (string utterance)
+        // The rate (1 normal) is printed when it is not the normal one.
+        public static void Spoke (string utterance, float rate = 1f)
         {
             lock (Spoken) Spoken.Add (utterance);
-            Log?.WriteLine ("(speaks) " + utterance);
+            Log?.WriteLine ((rate == 1f ? "(speaks) " : "(speaks at rate " + rate.ToString ("0.##", System.Globalization.CultureInfo.InvariantCulture) + ") ") + utterance);
         }
 
         internal static void ReportUncaught (Exception e)
@@ -727,6 +728,13 @@ namespace Android.App
             });
         }
 
+        // A long press on the row at position of a list by id name (opens the list's context menu, if any).
+        public static void LongItem (string listIdName, int position)
+        {
+            var list = FindView (listIdName) as AdapterView ?? throw new ArgumentException (listIdName + " is not a list");
+            Main (() => list.LongPickItem (position));
+        }
+
         // Types text into a view by id name (replacing its text).
         public static void TypeText (string idName, string text)
         {
@@ -887,6 +895,7 @@ namespace Android.App
             switch (parts[0]) {
             case "tap": Tap (Arg (parts, 1)); break;
             case "longtap": LongTap (Arg (parts, 1)); break;
+            case "longitem": LongItem (Arg (parts, 1), int.Parse (Arg (parts, 2))); break;
             case "type": TypeText (Arg (parts, 1), parts.Length > 2 ? parts[2] : ""); break;
             case "menu": Menu (Arg (parts, 1)); break;
             case "item": Item (Arg (parts, 1), int.Parse (Arg (parts, 2))); break;
@@ -897,9 +906,12 @@ namespace Android.App
             case "copy": Main (() => ((ClipboardManager) CurrentApplication.GetSystemService (Context.ClipboardService)).PrimaryClip = ClipData.NewPlainText ("", line.Trim ().Substring (4).Trim ())); break;
             case "speak": if (!SpeakHeld ()) return "nothing is being spoken\n"; break;
             case "media": MediaButton (Arg (parts, 1)); break;
+            // A volume key press; a call that takes the audio focus for a while ("loss") and ends ("gain").
+            case "volume": Main (() => Android.Media.AudioManager.PressVolumeKey (Arg (parts, 1) == "up")); break;
+            case "focus": Main (() => Android.Media.AudioManager.ChangeFocus (Arg (parts, 1) == "loss" ? Android.Media.AudioFocus.LossTransient : Android.Media.AudioFocus.GainTransient)); break;
             case "print": RunQueue (); break;
             default:
-                return "commands: tap <id> | longtap <id> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | drop <id> <text-or-html> | back | notification <id> <action> | speak | media <play|pause|next|previous|forward|rewind> | copy <text> | print | quit";
+                return "commands: tap <id> | longtap <id> | longitem <list-id> <position> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | drop <id> <text-or-html> | back | notification <id> <action> | speak | media <play|pause|next|previous|forward|rewind> | volume <up|down> | focus <loss|gain> | copy <text> | print | quit";
             }
             return Screen ();
         }

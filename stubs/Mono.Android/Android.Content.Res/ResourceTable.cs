@@ -234,8 +234,15 @@ namespace Android.Content.Res
             return ParseColor (value);
         }
 
+        // Android's own colors that the app's resources name (@android:color/...), at their default state.
+        static readonly Dictionary<string, string> frameworkColors = new Dictionary<string, string> {
+            ["primary_text_light"] = "#ff000000", ["black"] = "#ff000000", ["white"] = "#ffffffff", ["transparent"] = "#00000000",
+        };
+
         internal static int ParseColor (string value)
         {
+            if (value.StartsWith ("@android:color/") && frameworkColors.TryGetValue (value.Substring ("@android:color/".Length), out var framework))
+                value = framework;
             var r = ParseReference (value);
             if (r.Kind == "color")
                 return GetColor (r.Name);

@@ -1,6 +1,6 @@
 // Stand-in for Android's android.media.AudioManager (Mono.Android): the device's stream volumes
-// (a device at its default volumes; nothing here changes them) and the audio focus, which the
-// one app on this device is always granted.
+// (a device at its default volumes; the host's volume keys move the music one) and the audio focus,
+// which the one app on this device is always granted (the host can take it away for a while).
 using System.Collections.Generic;
 
 namespace Android.Media
@@ -27,7 +27,7 @@ namespace Android.Media
 
         static IOnAudioFocusChangeListener focusOwner;
 
-        public int GetStreamVolume (Stream streamType) => volumes[streamType];
+        public int GetStreamVolume (Stream streamType) { lock (volumes) return volumes[streamType]; }
 
         public AudioFocusRequest RequestAudioFocus (IOnAudioFocusChangeListener l, Stream streamType, AudioFocus durationHint)
         {
@@ -40,6 +40,19 @@ namespace Android.Media
             if (focusOwner == l)
                 focusOwner = null;
             return AudioFocusRequest.Granted;
+        }
+
+        // Another app takes or gives back the audio focus (e.g. LossTransient, GainTransient): the
+        // focus owner hears of it.
+        internal static void ChangeFocus (AudioFocus change) => focusOwner?.OnAudioFocusChange (change);
+
+        // A press of a volume key: the music volume moves one step (0 to 15) and the settings'
+        // observers hear of it, as Android writes volume_music_speaker to Settings.System.
+        internal static void PressVolumeKey (bool up)
+        {
+            lock (volumes)
+                volumes[Stream.Music] = System.Math.Clamp (volumes[Stream.Music] + (up ? 1 : -1), 0, 15);
+            Android.App.Application.Context.ContentResolver.NotifyChange (Android.Net.Uri.Parse ("content://settings/system/volume_music_speaker"), null);
         }
 
         public interface IOnAudioFocusChangeListener : Android.Runtime.IJavaObject

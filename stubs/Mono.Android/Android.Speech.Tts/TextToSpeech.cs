@@ -115,7 +115,7 @@ namespace Android.Speech.Tts
         }
 
         public OperationResult Speak (string text, QueueMode queueMode, Bundle @params, string utteranceId)
-            => Enqueue (new Request { Text = text ?? "", UtteranceId = utteranceId, Params = @params }, queueMode);
+            => Enqueue (new Request { Text = text ?? "", UtteranceId = utteranceId, Params = @params, Rate = speechRate }, queueMode);
 
         public OperationResult SynthesizeToFile (Java.Lang.ICharSequence text, Bundle @params, Java.IO.File file, string utteranceId)
             => Enqueue (new Request { Text = text?.ToString () ?? "", UtteranceId = utteranceId, Params = @params, File = file.AbsolutePath }, QueueMode.Add);
@@ -186,7 +186,7 @@ namespace Android.Speech.Tts
             listener?.OnStart (request.UtteranceId);
             bool ok = true;
             if (request.File == null) {
-                Android.App.AndroidHost.Spoke (request.Text);
+                Android.App.AndroidHost.Spoke (request.Text, request.Rate);
                 if (Android.App.AndroidHost.HoldSpeech)
                     Hold (request);
                 foreach (Match word in Regex.Matches (request.Text, @"\S+")) {
@@ -285,6 +285,7 @@ namespace Android.Speech.Tts
         {
             public string Text, UtteranceId, File;
             public Bundle Params;
+            public float Rate = 1f;
             public volatile bool Stopped, Released;
         }
     }

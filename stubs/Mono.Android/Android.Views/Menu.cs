@@ -32,6 +32,11 @@ namespace Android.Views
     {
     }
 
+    // What a context menu was opened on (ContextMenu.ContextMenuInfo).
+    public interface IContextMenuContextMenuInfo : Android.Runtime.IJavaObject
+    {
+    }
+
     internal sealed class MenuItem : Java.Lang.Object, IMenuItem
     {
         internal MenuItem (int id, string title) { ItemId = id; Title = title; }

@@ -56,9 +56,10 @@ namespace Android.Views
 
         public class CreateContextMenuEventArgs : EventArgs
         {
-            public CreateContextMenuEventArgs (IContextMenu menu, View v) { Menu = menu; V = v; }
+            public CreateContextMenuEventArgs (IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo = null) { Menu = menu; V = v; MenuInfo = menuInfo; }
             public IContextMenu Menu { get; }
             public View V { get; }
+            public IContextMenuContextMenuInfo MenuInfo { get; }
         }
 
         public interface IOnDragListener : Android.Runtime.IJavaObject
@@ -93,13 +94,16 @@ namespace Android.Views
         // A long press: the context menu if the view has one.
         public bool PerformLongClick () => Enabled && ShowContextMenu ();
 
-        public bool ShowContextMenu ()
+        public bool ShowContextMenu () => ShowContextMenu (null);
+
+        // The menu with what was pressed (a list's row: AdapterView.AdapterContextMenuInfo).
+        internal bool ShowContextMenu (IContextMenuContextMenuInfo menuInfo)
         {
             var handler = ContextMenuCreated;
             if (handler == null)
                 return false;
             var menu = new Menu (Context);
-            handler (this, new CreateContextMenuEventArgs (menu, this));
+            handler (this, new CreateContextMenuEventArgs (menu, this, menuInfo));
             global::Android.App.AndroidHost.ShowContextMenu (this, menu);
             return true;
         }

@@ -119,6 +119,19 @@ namespace Android.Widget
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
+        // The row a context menu was opened on by a long press.
+        public class AdapterContextMenuInfo : Java.Lang.Object, IContextMenuContextMenuInfo
+        {
+            public AdapterContextMenuInfo (View targetView, int position, long id)
+            {
+                TargetView = targetView; Position = position; Id = id;
+            }
+
+            public View TargetView { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
+
         internal abstract IAdapter RawAdapter { get; }
 
         internal View RowView (int position) => RawAdapter.GetView (position, null, this);
@@ -136,6 +149,14 @@ namespace Android.Widget
             if (RawAdapter == null || position < 0 || position >= RawAdapter.Count)
                 return false;
             return PerformItemClick (RowView (position), position, RawAdapter.GetItemId (position));
+        }
+
+        // A long press on the row at position: the list's context menu, told the row.
+        internal bool LongPickItem (int position)
+        {
+            if (RawAdapter == null || position < 0 || position >= RawAdapter.Count)
+                return false;
+            return Enabled && ShowContextMenu (new AdapterContextMenuInfo (RowView (position), position, RawAdapter.GetItemId (position)));
         }
 
         internal override IEnumerable<View> ScreenChildren {

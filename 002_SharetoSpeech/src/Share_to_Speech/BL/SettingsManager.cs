@@ -52,6 +52,9 @@ namespace Share_to_Speech.BL
         void PasteAssistantSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
             AppSettings.PasteAssistantMode = (PasteAssistant)e.Position;
+            // The clipboard watcher runs while the assistant is on.
+            if (AppSettings.PasteAssistantMode != PasteAssistant.Off)
+                Android.App.Application.Context.StartService(new Android.Content.Intent(Android.App.Application.Context, typeof(Speech_Central_Android.Services.ClipboardService)));
         }
 
         void FontSizeSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)

@@ -4,6 +4,8 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
+using Android.Views;
+using Android.Widget;
 using Share_to_Speech;
 using Share_to_Speech.Data;
 
@@ -28,8 +30,17 @@ namespace Speech_Central_Android.Views
             ListView.Adapter = adapter = new SpeechListAdapter();
             // Text, HTML and documents dragged from another app onto the list are imported.
             ListView.SetOnDragListener(new Share_to_Speech.Helpers.OnDragListener(ContentResolver));
+            // A long press on an item opens its menu (OnCreateContextMenu).
+            RegisterForContextMenu(ListView);
             await DataClass.Vmodel.LoadCurrentCollection();
             await handleIntent(Intent);
+            // After some long listening (the same work count as the headphones hint) the store's
+            // review prompt is asked for, until it has been shown once.
+            if (!AppSettings.RatingsShown && AppSettings.WorkCount > 3)
+            {
+                var manager = Com.Google.Android.Play.Core.Review.ReviewManagerFactory.Create(this);
+                manager.RequestReviewFlow().AddOnCompleteListener(new StoreListener1(manager));
+            }
         }
 
         protected override async void OnNewIntent(Intent intent)
@@ -43,6 +54,58 @@ namespace Speech_Central_Android.Views
             await DataClass.Vmodel.SetNowSpeakingItem(adapter[position], "List");
             StartActivity(typeof(ParagraphsActivity));
             await DataClass.Vmodel.DoPlay();
+        }
+
+        public override bool OnCreateOptionsMenu(IMenu menu)
+        {
+            MenuInflater.Inflate(Resource.Menu.main_menu, menu);
+            return true;
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            var screen = item.ItemId switch
+            {
+                Resource.Id.NewTextItem => typeof(EditTextActivity),
+                Resource.Id.BrowserItem => typeof(WebActivity),
+                Resource.Id.SettingsItem => typeof(SettingsActivity),
+                Resource.Id.VoicesItem => typeof(AddVoicesActivity),
+                Resource.Id.CloudVoicesItem => typeof(EULAMicrosoftActivity),
+                Resource.Id.AboutItem => typeof(BelvaRo_Android.Views.AboutRealActivity),
+                _ => null,
+            };
+            if (screen == null)
+                return base.OnOptionsItemSelected(item);
+            // No item is picked here (so the edit screen takes a new text).
+            DataClass.Vmodel.ItemInfo = null;
+            StartActivity(screen);
+            return true;
+        }
+
+        /// <summary>
+        /// The pressed item is the one its screens work on (ItemInfo); PDF pages only for a PDF.
+        /// </summary>
+        public override void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo)
+        {
+            base.OnCreateContextMenu(menu, v, menuInfo);
+            var item = DataClass.Vmodel.ItemInfo = adapter[((AdapterView.AdapterContextMenuInfo)menuInfo).Position];
+            MenuInflater.Inflate(Resource.Menu.item_menu, menu);
+            menu.FindItem(Resource.Id.PdfPagesItem).SetVisible(item.Type == ".pdf");
+        }
+
+        public override bool OnContextItemSelected(IMenuItem item)
+        {
+            var screen = item.ItemId switch
+            {
+                Resource.Id.ExportAudioItem => typeof(MP3Activity),
+                Resource.Id.EditTextItem => typeof(EditTextActivity),
+                Resource.Id.PdfPagesItem => typeof(PDFActivity),
+                _ => null,
+            };
+            if (screen == null)
+                return base.OnContextItemSelected(item);
+            StartActivity(screen);
+            return true;
         }
 
         /// <summary>
