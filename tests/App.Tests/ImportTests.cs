@@ -2,19 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Text.Json.Nodes;
-using System.Text.RegularExpressions;
 using System.Threading;
-using System.Threading.Tasks;
-using Android.Content;
 using Com.Telvoto.Pdfbox.Pdmodel;
-using Com.Telvoto.Pdfbox.Pdmodel.Font;
 using Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image;
-using Com.Telvoto.Pdfbox.Pdmodel.Interactive.Documentnavigation.Outline;
 using Xunit;
 
 namespace App.Tests
@@ -26,129 +17,9 @@ namespace App.Tests
     /// </summary>
     public class ImportTests
     {
-        /// <summary>A run of the host program; Until prints the screen until it holds (30 s at most).</summary>
-        sealed class App : IDisposable
-        {
-            readonly Process process;
-            readonly StringBuilder output = new StringBuilder();
-
-            public App(string dataDir, params string[] args)
-            {
-                var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
-                start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
-                foreach (var arg in args)
-                    start.ArgumentList.Add(arg);
-                start.Environment["ANDROID_DATA_DIR"] = dataDir;
-                process = Process.Start(start);
-                process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
-                process.BeginOutputReadLine();
-            }
-
-            public string Until(Func<string, bool> condition)
-            {
-                string screen = "";
-                for (var deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(500))
-                {
-                    lock (output)
-                        screen = output.ToString().Substring(Math.Max(0, output.ToString().LastIndexOf("== ")));
-                    if (condition(screen))
-                        return screen;
-                    Send("print");
-                }
-                return screen;
-            }
-
-            public string Output { get { lock (output) return output.ToString(); } }
-
-            public void Send(string command) => process.StandardInput.WriteLine(command);
-
-            public void Dispose()
-            {
-                Send("quit");
-                Assert.True(process.WaitForExit(30000));
-                lock (output)
-                    Assert.DoesNotContain("FATAL EXCEPTION", output.ToString());
-            }
-        }
-
-        /// <summary>Serves the pages by path on 127.0.0.1 (any other path: the first page); returns its address.</summary>
-        sealed class Site : IDisposable
-        {
-            readonly HttpListener listener = new HttpListener();
-            public readonly string Url;
-
-            public Site(Dictionary<string, string> pages)
-            {
-                var socket = new TcpListener(IPAddress.Loopback, 0);
-                socket.Start();
-                Url = "http://127.0.0.1:" + ((IPEndPoint)socket.LocalEndpoint).Port + "/";
-                socket.Stop();
-                listener.Prefixes.Add(Url);
-                listener.Start();
-                Task.Run(async () =>
-                {
-                    while (listener.IsListening)
-                    {
-                        var context = await listener.GetContextAsync();
-                        if (!pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out var page))
-                            page = pages.Values.GetEnumerator() is var e && e.MoveNext() ? e.Current : "";
-                        var body = Encoding.UTF8.GetBytes(page);
-                        context.Response.ContentType = "text/html; charset=utf-8";
-                        await context.Response.OutputStream.WriteAsync(body);
-                        context.Response.Close();
-                    }
-                });
-            }
-
-            public void Dispose() => listener.Close();
-        }
-
-        static string newDataDir() => Directory.CreateTempSubdirectory("sts-import-").FullName;
-
-        static int rows(string screen) => Regex.Matches(screen, "#titleTextView").Count;
-
         static string page(string title, string heading, string head, params string[] paragraphs)
             => "<!DOCTYPE html><html><head><title>" + title + "</title>" + head + "</head><body><nav><a href=\"/\">Home</a></nav><article><h1>" + heading + "</h1><p>"
                + string.Join("</p><p>", paragraphs) + "</p></article><footer>Contact us</footer></body></html>";
-
-        // A PDF written with the binding: one page per (heading, lines), the headings as its outline.
-        static string makePdf(string title, float fontSize, params (string heading, string[] lines)[] pages)
-        {
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
-            using (var doc = new PDDocument())
-            {
-                var outline = new PDDocumentOutline();
-                foreach (var (heading, lines) in pages)
-                {
-                    var pdfPage = new PDPage();
-                    doc.AddPage(pdfPage);
-                    var content = new PDPageContentStream(doc, pdfPage);
-                    content.BeginText();
-                    content.SetFont(PDType1Font.Helvetica, fontSize);
-                    content.NewLineAtOffset(60, 650);
-                    foreach (var line in lines)
-                    {
-                        content.ShowText(line);
-                        content.NewLineAtOffset(0, -fontSize * 1.5f);
-                    }
-                    content.EndText();
-                    content.Close();
-                    if (heading != null)
-                    {
-                        var item = new PDOutlineItem { Title = heading };
-                        item.SetDestination(pdfPage);
-                        outline.AddLast(item);
-                    }
-                }
-                if (outline.HasChildren)
-                    doc.DocumentCatalog.DocumentOutline = outline;
-                if (title != null)
-                    doc.DocumentInformation.Title = title;
-                doc.Save(path);
-                doc.Close();
-            }
-            return path;
-        }
 
         // A PDF whose one page is a picture of the given PDF's first page (a scan: no text layer).
         static string makeScan(string name, string textPdf)
@@ -171,13 +42,11 @@ namespace App.Tests
             return path;
         }
 
-        static string[] view(string data) => new[] { "--action", Intent.ActionView, "--data", data };
-
         [Fact]
         public void SharedLinkIsReadWithItsNextPageInItsLanguage()
         {
-            var dataDir = newDataDir();
-            using var site = new Site(new Dictionary<string, string>
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
             {
                 ["moulin.html"] = page("Le moulin | Journal", "Le vieux moulin du village", "<link rel=\"next\" href=\"/moulin-2.html\">",
                     "Le vieux moulin du village tourne depuis plus de deux siècles au bord de la rivière, et les habitants en sont très fiers.",
@@ -190,8 +59,8 @@ namespace App.Tests
             });
 
             // A link shared from a browser: the page and the page it links as next become one item.
-            using var app = new App(dataDir, "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=À lire : " + site.Url + "moulin.html");
-            var screen = app.Until(s => rows(s) == 1);
+            using var app = new HostApp(dataDir, HostApp.Share("À lire : " + site.Url + "moulin.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
             Assert.Contains("\"Le vieux moulin du village\"", screen);
             Assert.Contains("127.0.0.1", screen);
 
@@ -207,48 +76,44 @@ namespace App.Tests
         [Fact]
         public void LinkThatCannotBeFetchedEndsInTheErrorMessage()
         {
-            var dataDir = newDataDir();
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)socket.LocalEndpoint).Port + "/gone.html";
-            socket.Stop();
+            var dataDir = HostApp.NewDataDir("import");
+            string url = "http://127.0.0.1:" + HostApp.FreePort() + "/gone.html";
 
-            using var app = new App(dataDir, view(url));
+            using var app = new HostApp(dataDir, HostApp.View(url));
             var screen = app.Until(s => s.Contains("-- dialog"));
             Assert.Contains(url, screen);
             Assert.Contains("The text could not be read.", screen);
-            Assert.Equal(0, rows(screen));
+            Assert.Equal(0, HostApp.Rows(screen));
         }
 
         [Fact]
         public void PdfOpenedWithTheAppIsListedByChapters()
         {
-            var dataDir = newDataDir();
-            var pdf = makePdf("The Old Mill", 14,
+            var dataDir = HostApp.NewDataDir("import");
+            var pdf = HostApp.MakePdf("The Old Mill", 14,
                 ("Chapter One", new[] { "The first page tells how the old mill was built beside the river." }),
                 ("Chapter Two", new[] { "The second page tells how the town saved the mill." }));
 
-            using var app = new App(dataDir, view(pdf));
-            var screen = app.Until(s => rows(s) == 1);
+            using var app = new HostApp(dataDir, HostApp.View(pdf));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
             Assert.Contains("\"The Old Mill\"", screen);
 
             // Its outline entries are its chapters, each read with its title.
             app.Send("item listView 0");
             screen = app.Until(s => s.Contains("last: The second page tells how the town saved the mill."));
             Assert.Contains("The Old Mill - Chapter Two", screen);
-            var spoken = Regex.Matches(app.Output, @"\(speaks\) (.*)").Select(m => m.Groups[1].Value.Trim()).ToList();
-            Assert.Equal(new[] { "Chapter One", "The first page tells how the old mill was built beside the river.", "Chapter Two", "The second page tells how the town saved the mill." }, spoken);
+            Assert.Equal(new[] { "Chapter One", "The first page tells how the old mill was built beside the river.", "Chapter Two", "The second page tells how the town saved the mill." }, app.Spoken);
         }
 
         [Fact]
         public void ScannedPdfIsReadByTextRecognitionAndABlankOneIsRefused()
         {
-            var dataDir = newDataDir();
-            var scan = makeScan("lighthouse", makePdf(null, 28, (null, new[] { "The lighthouse keeper counts ships.", "Every night the lamp turns slowly." })));
+            var dataDir = HostApp.NewDataDir("import");
+            var scan = makeScan("lighthouse", HostApp.MakePdf(null, 28, (null, new[] { "The lighthouse keeper counts ships.", "Every night the lamp turns slowly." })));
 
-            using (var app = new App(dataDir, view(scan)))
+            using (var app = new HostApp(dataDir, HostApp.View(scan)))
             {
-                var screen = app.Until(s => rows(s) == 1);
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
                 Assert.Contains("\"lighthouse\"", screen);
                 app.Send("item listView 0");
                 screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("lamp turns"));
@@ -256,37 +121,37 @@ namespace App.Tests
             }
 
             // A PDF with neither text nor anything to recognize is not added.
-            using (var app = new App(dataDir, view(makeScan("blank", makePdf(null, 14, (null, new string[0]))))))
+            using (var app = new HostApp(dataDir, HostApp.View(makeScan("blank", HostApp.MakePdf(null, 14, (null, new string[0]))))))
             {
                 var screen = app.Until(s => s.Contains("-- dialog"));
                 Assert.Contains("The text could not be read.", screen);
-                Assert.Equal(1, rows(screen));
+                Assert.Equal(1, HostApp.Rows(screen));
             }
         }
 
         [Fact]
         public void TextAndHtmlDroppedOnTheListAreAdded()
         {
-            var dataDir = newDataDir();
-            using var app = new App(dataDir);
+            var dataDir = HostApp.NewDataDir("import");
+            using var app = new HostApp(dataDir);
             app.Until(s => s.Contains("#listView"));
 
             app.Send("drop listView Garden diary: the tomatoes need water every evening.");
-            var screen = app.Until(s => rows(s) == 1);
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
             Assert.Contains("Garden diary", screen);
 
             app.Send("drop listView " + page("Seeds", "Sowing seeds in spring", "",
                 "Sow the seeds thinly in trays of fine compost and keep them warm and moist until the first green shoots appear.",
                 "When the seedlings have two true leaves, move them into small pots so that their roots have room to grow strong."));
-            screen = app.Until(s => rows(s) == 2);
+            screen = app.Until(s => HostApp.Rows(s) == 2);
             Assert.Contains("\"Sowing seeds in spring\"", screen);
         }
 
         [Fact]
         public void PageOpenInTheBrowserIsSavedAsAnArticle()
         {
-            var dataDir = newDataDir();
-            using var site = new Site(new Dictionary<string, string>
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
             {
                 [""] = page("Quiet Rivers | Local News", "How quiet rivers shape the valley", "",
                     "The river that runs through the valley has been moving slowly for thousands of years, carrying fresh soil to the farms.",
@@ -294,10 +159,9 @@ namespace App.Tests
                     "The town council now plans to protect the old willow trees on the eastern bank, whose roots hold the soil together.")
             });
             // The browser's home page, the setting its search-engine choice stores, is the local site.
-            Directory.CreateDirectory(Path.Combine(dataDir, "shared_prefs"));
-            File.WriteAllText(Path.Combine(dataDir, "shared_prefs", "xamarin.essentials.json"), new JsonObject { ["SearchEngine"] = site.Url }.ToJsonString());
+            HostApp.SetSetting(dataDir, "SearchEngine", site.Url);
 
-            using (var app = new App(dataDir, "--activity", "WebActivity"))
+            using (var app = new HostApp(dataDir, "--activity", "WebActivity"))
             {
                 var screen = app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
                 app.Send("tap button1");
@@ -310,9 +174,9 @@ namespace App.Tests
                 for (int i = 0; i < 60 && !File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1).Contains("How quiet rivers"); i++)
                     Thread.Sleep(500);
             }
-            using (var app = new App(dataDir))
+            using (var app = new HostApp(dataDir))
             {
-                var screen = app.Until(s => rows(s) == 1);
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
                 Assert.Contains("\"How quiet rivers shape the valley\"", screen);
                 Assert.Contains("127.0.0.1", screen);
             }

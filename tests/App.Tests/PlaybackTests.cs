@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Android.Content;
 using Xunit;
 
@@ -16,113 +12,33 @@ namespace App.Tests
 {
     /// <summary>
     /// Reading aloud, from the start command: each test starts the host program on a new data
-    /// folder with a shared item, opens it from the reading list and drives the reading screen, its
-    /// navigation screen and the media buttons. The speech is held after each utterance until the
-    /// host's `speak` command (ANDROID_TTS_HOLD=1), so the controls act between utterances.
+    /// folder with an item (a shared page, or a PDF opened with the app), opens it from the reading
+    /// list and drives the reading screen, its navigation screen and the media buttons. The speech
+    /// is held after each utterance until the host's `speak` command (ANDROID_TTS_HOLD=1), so the
+    /// controls act between utterances.
     /// </summary>
     public class PlaybackTests
     {
-        const string twoChapters = "First paragraph. It has two sentences.\nSecond paragraph here.\nThird paragraph here.\n<chapter/>\nFourth paragraph starts chapter two.\nFifth paragraph ends the book.";
         const string withTitles = "<!DOCTYPE html><html lang=\"en\"><head><title>Valley</title></head><body><article><h1>The valley day</h1>" +
             "<h2>Morning in the valley</h2><p>The sun rose slowly over the quiet hills, and the birds in the old willow trees began to sing their long morning songs.</p>" +
             "<p>A farmer walked out to the wide field beside the river, carrying his tools and a small basket of bread for the day.</p>" +
             "<h2>Evening in the valley</h2><p>The warm light faded slowly behind the western mountains, and the long shadows stretched across the empty roads.</p>" +
             "<p>Everyone in the village went home to rest after the long working day, and the lamps were lit one by one.</p></article></body></html>";
 
-        static readonly string[] shareText = { "--action", Intent.ActionSend, "--type", "text/plain", "--extra", Intent.ExtraText + "=" + twoChapters };
         static readonly string[] shareHtml = { "--action", Intent.ActionSend, "--type", "text/html", "--extra", Intent.ExtraText + "=Valley", "--extra", Intent.ExtraHtmlText + "=" + withTitles };
 
-        /// <summary>
-        /// The host program as a child process; each command returns the screen it printed.
-        /// </summary>
-        sealed class Host : IDisposable
-        {
-            readonly Process process;
-            readonly StringBuilder output = new StringBuilder();
+        // A book of two chapters: a PDF with a two-entry outline, opened with the app.
+        static string[] openBook() => HostApp.View(HostApp.MakePdf("Two chapters", 14,
+            ("Chapter One", new[] { "First paragraph. It has two sentences.", "Second paragraph here.", "Third paragraph here." }),
+            ("Chapter Two", new[] { "Fourth paragraph starts chapter two.", "Fifth paragraph ends the book." })));
 
-            public Host(string dataDir, string[] args)
-            {
-                var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
-                start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
-                foreach (var arg in args)
-                    start.ArgumentList.Add(arg);
-                start.Environment["ANDROID_DATA_DIR"] = dataDir;
-                start.Environment["ANDROID_TTS_HOLD"] = "1";
-                process = Process.Start(start);
-                // Read as it comes: the end mark has no line end.
-                new Thread(() =>
-                {
-                    var buffer = new char[4096];
-                    int n;
-                    while ((n = process.StandardOutput.Read(buffer, 0, buffer.Length)) > 0)
-                        lock (output) output.Append(buffer, 0, n);
-                }) { IsBackground = true }.Start();
-            }
-
-            string all { get { lock (output) return output.ToString(); } }
-
-            /// <summary>
-            /// Runs a command; an unknown one ("help") after it marks the end of its screen.
-            /// </summary>
-            public string Do(string command)
-            {
-                int from = all.Length;
-                process.StandardInput.WriteLine(command);
-                process.StandardInput.WriteLine("help");
-                for (var deadline = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < deadline; Thread.Sleep(50))
-                {
-                    var text = all.Substring(from);
-                    int end = text.IndexOf("commands:");
-                    if (end >= 0)
-                        return text.Substring(0, end);
-                }
-                throw new TimeoutException(command + ":\n" + all.Substring(from));
-            }
-
-            /// <summary>
-            /// Prints the screen until it shows what is asked (30 s at most).
-            /// </summary>
-            public string Until(Func<string, bool> shows)
-            {
-                var deadline = DateTime.UtcNow.AddSeconds(30);
-                string screen = Do("print");
-                while (!shows(screen) && DateTime.UtcNow < deadline)
-                {
-                    Thread.Sleep(200);
-                    screen = Do("print");
-                }
-                Assert.True(shows(screen), screen);
-                return screen;
-            }
-
-            public List<string> Spoken => Regex.Matches(all, @"\(speaks(?: at rate [0-9.]+)?\) ([^\r\n]*)").Select(m => m.Groups[1].Value).ToList();
-
-            public string LastSpoken => Spoken.LastOrDefault();
-
-            public string Output => all;
-
-            /// <summary>
-            /// The row of the reading list that shows the title.
-            /// </summary>
-            public int RowOf(string screen, string title) => Regex.Matches(screen, "#titleTextView \"(.*)\"").Select(m => m.Groups[1].Value).ToList().IndexOf(title);
-
-            public void Dispose()
-            {
-                process.StandardInput.WriteLine("quit");
-                Assert.True(process.WaitForExit(30000));
-                Assert.DoesNotContain("FATAL EXCEPTION", all);
-                process.Dispose();
-            }
-        }
-
-        static int rows(string screen) => Regex.Matches(screen, "#titleTextView").Count;
-
-        static string newDataDir() => Directory.CreateTempSubdirectory("sts-play-").FullName;
+        // Speech is held after each utterance until the host's `speak` command.
+        static readonly Dictionary<string, string> hold = new Dictionary<string, string> { ["ANDROID_TTS_HOLD"] = "1" };
 
         /// <summary>
         /// Opens the list's row and waits until its first utterance is being spoken.
         /// </summary>
-        static string open(Host host, int row, string first)
+        static string open(HostApp host, int row, string first)
         {
             host.Do("item listView " + row);
             return host.Until(s => s.StartsWith("== ParagraphsActivity") && s.Contains("[[" + first));
@@ -131,14 +47,14 @@ namespace App.Tests
         [Fact]
         public void ReadsAnItemOfTwoChaptersInOrderWithPauseAndResume()
         {
-            using var host = new Host(newDataDir(), shareText);
-            host.Until(s => rows(s) == 1);
+            using var host = new HostApp(HostApp.NewDataDir("play"), hold, openBook());
+            host.Until(s => HostApp.Rows(s) == 1);
 
-            // Opening the item shows its first chapter and reads it, the sentence being read marked.
-            var screen = open(host, 0, "First paragraph.");
-            Assert.Contains("\"[[First paragraph.]] It has two sentences.\"", screen);
+            // Opening the item shows its first chapter and reads it from its title, the sentence being read marked.
+            var screen = open(host, 0, "Chapter One");
             Assert.Contains("\"Second paragraph here.\"", screen);
             Assert.Contains("(ongoing)", screen);
+            Assert.Contains("\"[[First paragraph.]] It has two sentences.\"", host.Do("speak"));
             screen = host.Do("speak");
             Assert.Contains("\"First paragraph. [[It has two sentences.]]\"", screen);
 
@@ -146,11 +62,12 @@ namespace App.Tests
             screen = host.Do("menu PlayPauseItem");
             Assert.DoesNotContain("(ongoing)", screen);
             Assert.Equal("nothing is being spoken\n", host.Do("speak"));
-            Assert.Equal(2, host.Spoken.Count);
+            Assert.Equal(3, host.Spoken.Count);
             host.Do("menu PlayPauseItem");
-            host.Until(s => host.Spoken.Count == 3);
+            host.Until(s => host.Spoken.Count == 4);
             Assert.Equal("It has two sentences.", host.LastSpoken);
 
+            host.Do("speak");
             host.Do("speak");
             host.Do("speak");
             // The second chapter follows the first on the screen and in the reading.
@@ -159,8 +76,8 @@ namespace App.Tests
             Assert.DoesNotContain("Second paragraph here.", screen);
             host.Do("speak");
             screen = host.Do("speak");
-            Assert.Equal(new[] { "First paragraph.", "It has two sentences.", "It has two sentences.", "Second paragraph here.", "Third paragraph here.",
-                "Fourth paragraph starts chapter two.", "Fifth paragraph ends the book." }, host.Spoken);
+            Assert.Equal(new[] { "Chapter One", "First paragraph.", "It has two sentences.", "It has two sentences.", "Second paragraph here.", "Third paragraph here.",
+                "Chapter Two", "Fourth paragraph starts chapter two.", "Fifth paragraph ends the book." }, host.Spoken);
             // Read to the end: the player stops.
             Assert.DoesNotContain("(ongoing)", host.Until(s => !s.Contains("(ongoing)")));
         }
@@ -169,23 +86,23 @@ namespace App.Tests
         [Fact]
         public void MovesBySentenceParagraphChapterAndTitleFromTheNavigationScreen()
         {
-            var dataDir = newDataDir();
-            using (var first = new Host(dataDir, shareHtml))
-                first.Until(s => rows(s) == 1);
-            using var host = new Host(dataDir, shareText);
-            var list = host.Until(s => rows(s) == 2);
+            var dataDir = HostApp.NewDataDir("play");
+            using (var first = new HostApp(dataDir, hold, shareHtml))
+                first.Until(s => HostApp.Rows(s) == 1);
+            using var host = new HostApp(dataDir, hold, openBook());
+            var list = host.Until(s => HostApp.Rows(s) == 2);
 
-            open(host, host.RowOf(list, "First paragraph. It has two sentences."), "First paragraph.");
+            open(host, HostApp.RowOf(list, "Two chapters"), "Chapter One");
             host.Do("menu NavigationItem");
-            // The chapters tab lists both; a tap reads the second from its start.
-            var screen = host.Until(s => s.Contains("page 0 of 5") && s.Contains("#text1 \"2\""));
+            // The chapters tab lists both by title; a tap reads the second from its start.
+            var screen = host.Until(s => s.Contains("page 0 of 5") && s.Contains("#text1 \"Chapter Two\""));
             host.Do("item list 1");
-            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+            host.Until(s => host.LastSpoken == "Chapter Two");
 
             // The other commands: previous chapter, next and previous sentence and paragraph, next chapter.
             host.Do("item navigationViewPager 4");
-            foreach (var (row, spoken) in new[] { (11, "First paragraph."), (4, "It has two sentences."), (3, "First paragraph."), (6, "Second paragraph here."),
-                (4, "Third paragraph here."), (5, "Second paragraph here."), (12, "Fourth paragraph starts chapter two.") })
+            foreach (var (row, spoken) in new[] { (11, "Chapter One"), (6, "First paragraph."), (4, "It has two sentences."), (3, "First paragraph."), (6, "Second paragraph here."),
+                (4, "Third paragraph here."), (5, "Second paragraph here."), (12, "Chapter Two") })
             {
                 int count = host.Spoken.Count;
                 host.Do("item list " + row);
@@ -196,7 +113,7 @@ namespace App.Tests
             // Titles of the other item: next and previous title, and a tap in the titles tab.
             host.Do("back");
             host.Do("back");
-            open(host, host.RowOf(host.Do("print"), "Morning in the valley"), "Morning in the valley");
+            open(host, HostApp.RowOf(host.Do("print"), "Morning in the valley"), "Morning in the valley");
             host.Do("menu NavigationItem");
             host.Do("item navigationViewPager 4");
             host.Do("item list 8");
@@ -215,8 +132,8 @@ namespace App.Tests
         [Fact]
         public void MediaButtonsDriveThePlayerAndItsNotification()
         {
-            using var host = new Host(newDataDir(), shareHtml);
-            host.Until(s => rows(s) == 1);
+            using var host = new HostApp(HostApp.NewDataDir("play"), hold, shareHtml);
+            host.Until(s => HostApp.Rows(s) == 1);
             // Playing puts the player's service in the foreground with its notification.
             var screen = open(host, 0, "Morning in the valley");
             Assert.Contains("#412 Morning in the valley (ongoing)", screen);
@@ -258,8 +175,8 @@ namespace App.Tests
         [Fact]
         public void RewindsForwardsAndChangesTheSpeed()
         {
-            using var host = new Host(newDataDir(), shareHtml);
-            host.Until(s => rows(s) == 1);
+            using var host = new HostApp(HostApp.NewDataDir("play"), hold, shareHtml);
+            host.Until(s => HostApp.Rows(s) == 1);
             open(host, 0, "Morning in the valley");
             Assert.Contains("(speaks) Morning in the valley", host.Output);
 
@@ -286,9 +203,10 @@ namespace App.Tests
         [Fact]
         public void GoesToBookmarksAndRecentPositionsFromTheNavigationScreen()
         {
-            using var host = new Host(newDataDir(), shareText);
-            host.Until(s => rows(s) == 1);
-            open(host, 0, "First paragraph.");
+            using var host = new HostApp(HostApp.NewDataDir("play"), hold, openBook());
+            host.Until(s => HostApp.Rows(s) == 1);
+            open(host, 0, "Chapter One");
+            host.Do("speak");
             host.Do("speak");
             host.Do("speak");
             // The paragraph being read gets a bookmark.
@@ -300,17 +218,17 @@ namespace App.Tests
             // Leaving for the second chapter keeps the position left as a recent one.
             host.Do("menu NavigationItem");
             host.Do("item list 1");
-            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+            host.Until(s => host.LastSpoken == "Chapter Two");
             host.Do("item navigationViewPager 2");
             host.Until(s => s.Contains("page 2 of 5") && s.Contains("#text1 \"Second paragraph here.\""));
             host.Do("item list 0");
             host.Until(s => host.LastSpoken == "Second paragraph here.");
 
             host.Do("item navigationViewPager 3");
-            screen = host.Until(s => s.Contains("page 3 of 5") && s.Contains("#text1 \"Fourth paragraph starts chapter two.\""));
+            screen = host.Until(s => s.Contains("page 3 of 5") && s.Contains("#text1 \"Chapter Two\""));
             Assert.Contains("#text1 \"Third paragraph here.\"", screen);
             host.Do("item list 0");
-            host.Until(s => host.LastSpoken == "Fourth paragraph starts chapter two.");
+            host.Until(s => host.LastSpoken == "Chapter Two");
 
             // The previous-bookmark command of the other tab goes back to it as well.
             host.Do("item navigationViewPager 4");

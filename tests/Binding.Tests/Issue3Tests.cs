@@ -1,5 +1,5 @@
 // Issue 3: the jobs of the PDF binding (001) beyond reading text: merge/split, forms and FDF, encryption,
-// TrueType fonts, annotations, images and content stream parsing, each on input the test makes.
+// TrueType fonts and AFM metrics, annotations, images and content stream parsing, each on input the test makes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -171,6 +171,22 @@ namespace Binding.Tests
 				Assert.True (font.GetAdvanceWidth (gid) > 0);
 				Assert.Equal (0, font.UnicodeCmap.GetGlyphId (0xE000));
 			}
+		}
+
+		// The binding reaches AFM font metrics through a standard 14 font (getStandard14AFM is protected).
+		sealed class Standard14Font : PDType1Font
+		{
+			public Standard14Font (PDType1Font font) : base (font.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer) { }
+			public Com.Telvoto.Fontbox.Afm.FontMetrics Metrics => Standard14AFM;
+		}
+
+		[Fact]
+		public void StandardFontMetricsComeFromItsAfmFile ()
+		{
+			var metrics = new Standard14Font (PDType1Font.Helvetica).Metrics;
+			Assert.Equal ("Helvetica", metrics.FontName);
+			Assert.Equal (667f, metrics.GetCharacterWidth ("A"));
+			Assert.Equal (315, metrics.CharMetrics.Count);
 		}
 
 		[Fact]

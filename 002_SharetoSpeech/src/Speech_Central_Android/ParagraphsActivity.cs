@@ -11,7 +11,7 @@ namespace Speech_Central_Android
 {
     /// <summary>
     /// The reading screen: the paragraphs of the item being spoken, with play/pause, the
-    /// navigation tabs, reading speed and a bookmark in the menu.
+    /// navigation tabs, reading speed, a bookmark, a note, the settings sheet and the PDF pages in the menu.
     /// </summary>
     [Activity(Theme = "@style/CompatTheme")]
     public class ParagraphsActivity : BaseCompatActivity
@@ -40,6 +40,13 @@ namespace Speech_Central_Android
             return true;
         }
 
+        public override bool OnPrepareOptionsMenu(IMenu menu)
+        {
+            // The page view is there while a PDF item is read.
+            menu.FindItem(Resource.Id.PdfPagesItem).SetVisible(DataClass.Vmodel.NowSpeakingItem?.Type == ".pdf");
+            return base.OnPrepareOptionsMenu(menu);
+        }
+
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
             switch (item.ItemId)
@@ -58,6 +65,18 @@ namespace Speech_Central_Android
                     return true;
                 case Resource.Id.BookmarkItem:
                     _ = DataClass.Vmodel.ToggleBookmark("Menu", false);
+                    return true;
+                case Resource.Id.CommentItem:
+                    // The note goes on the paragraph being read.
+                    DataClass.Vmodel.CommentParagraph = DataClass.Vmodel.CurrentParagraph;
+                    if (DataClass.Vmodel.CommentParagraph != null)
+                        StartActivity(typeof(CommentActivity));
+                    return true;
+                case Resource.Id.SettingsItem:
+                    new SettingsSheetDialogFragment().Show(SupportFragmentManager, "settings");
+                    return true;
+                case Resource.Id.PdfPagesItem:
+                    StartActivity(typeof(PDFActivity));
                     return true;
                 default:
                     return base.OnOptionsItemSelected(item);

@@ -2,6 +2,7 @@
 // (see README: stubs/Mono.Android): plain managed values, no parcel.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Android.OS
@@ -33,7 +34,10 @@ namespace Android.OS
         public void PutFloat (string key, float value) => Values[key] = value;
         public float GetFloat (string key, float defaultValue = 0f) => GetValue (key, defaultValue);
 
-        public override string ToString () => "Bundle[" + string.Join (", ", Values) + "]";
+        public override string ToString () => "Bundle[" + string.Join (", ", Values.Select (kv => "[" + kv.Key + ", " + Show (kv.Value) + "]")) + "]";
+
+        // A list (e.g. the Uris of EXTRA_STREAM) prints its elements, as Java's ArrayList does.
+        static string Show (object value) => value is System.Collections.IEnumerable list && !(value is string) ? "[" + string.Join (", ", list.Cast<object> ()) + "]" : value?.ToString ();
     }
 
     public enum BuildVersionCodes
