@@ -313,7 +313,7 @@ namespace Share_to_Speech
                     await AudioPlayer.Seek(silent ? "Seekc" : "Seek", nowSpeaking.Id, Chapter, value);
                 }
 
-                // Only Speak items remember their paragraph. Reaching or passing the paragraph
+                // Only normal items remember their paragraph. Reaching or passing the paragraph
                 // count stores 0.
                 if (nowSpeaking.Function == SpeechItem.ItemFunction.Normal)
                 {
