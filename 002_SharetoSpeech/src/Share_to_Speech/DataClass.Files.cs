@@ -44,14 +44,7 @@ namespace Share_to_Speech
                 Directory.CreateDirectory(Path.GetDirectoryName(filePath));
                 bool update = append && File.Exists(filePath);
                 using (var stream = new FileStream(filePath, update ? FileMode.Open : FileMode.Create, System.IO.FileAccess.ReadWrite))
-                using (var archive = new ZipArchive(stream, update ? ZipArchiveMode.Update : ZipArchiveMode.Create))
-                {
-                    if (update)
-                        archive.GetEntry(entryName)?.Delete();
-                    var entry = archive.CreateEntry(entryName, fastest ? CompressionLevel.Fastest : CompressionLevel.Optimal);
-                    using (var writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
-                        writer.Write(content ?? "");
-                }
+                    IO.WriteZip(stream, content, entryName, update ? ZipArchiveMode.Update : ZipArchiveMode.Create, fastest ? CompressionLevel.Fastest : CompressionLevel.Optimal);
             });
         }
 

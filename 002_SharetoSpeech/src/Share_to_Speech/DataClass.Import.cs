@@ -100,12 +100,10 @@ namespace Share_to_Speech
                         ErrorMessage(string.IsNullOrEmpty(job.Title) ? job.Text : job.Title, job.ErrorText ?? GetResourceString(Resource.String.MessageError));
                     continue;
                 }
-                if (AppSettings.RandomDate != DateTime.Today)
-                {
-                    AppSettings.RandomDate = DateTime.Today;
-                    AppSettings.DefaultSetting = 0;
-                }
-                AppSettings.DefaultSetting = AppSettings.DefaultSetting + 1;
+                // The count reads 0 on any other day than RandomDate (AppSettings.DefaultSetting).
+                int addedToday = AppSettings.DefaultSetting + 1;
+                AppSettings.RandomDate = DateTime.Today;
+                AppSettings.DefaultSetting = addedToday;
                 item.IsNowSpeakingCommand = job.SpeakNow;
                 var added = await Vmodel.addItem(item, false, true);
                 // A document's original is kept for its page view (NoBackupDir/Originals/{Id}{Extension}).

@@ -33,13 +33,13 @@ namespace Share_to_Speech
             }
         }
 
-        internal static void WriteZip(Stream stream, string text, string entryName, ZipArchiveMode mode = ZipArchiveMode.Create)
+        internal static void WriteZip(Stream stream, string text, string entryName, ZipArchiveMode mode = ZipArchiveMode.Create, CompressionLevel level = CompressionLevel.Optimal)
         {
             using (var archive = new ZipArchive(stream, mode, true))
             {
                 if (mode == ZipArchiveMode.Update)
                     archive.GetEntry(entryName ?? DefaultEntryName)?.Delete();
-                var entry = archive.CreateEntry(entryName ?? DefaultEntryName, CompressionLevel.Optimal);
+                var entry = archive.CreateEntry(entryName ?? DefaultEntryName, level);
                 using (var writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
                 {
                     writer.Write(text ?? "");

@@ -1,7 +1,7 @@
 // The host side of the Mono.Android stand-in (see README: stubs/Mono.Android): what Android's system does
 // for the app. It makes the Application, keeps the activity back stack and runs lifecycles, creates services
 // and receivers by class, shows dialogs and notifications, runs the main-thread queue, and prints the screen.
-// The console host (stubs/AndroidHost) and the app tests drive the app through it.
+// The console host (stubs/AndroidHost) drives the app through it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -40,12 +40,6 @@ namespace Android.App
 
         // What the app said with TextToSpeech.Speak, in order (TextToSpeech calls Spoke).
         public static List<string> Spoken { get; } = new List<string> ();
-
-        // Intents the app sent that no component of the app handles (a browser, the share sheet, ...).
-        public static List<Intent> OutsideIntents { get; } = new List<Intent> ();
-
-        // Exceptions that reached the main loop uncaught (on Android: a crash).
-        public static List<Exception> Uncaught { get; } = new List<Exception> ();
 
         // Holds each utterance of TextToSpeech until the `speak` command (SpeakHeld) lets it finish
         // (env ANDROID_TTS_HOLD=1); otherwise utterances finish at once.
@@ -95,7 +89,6 @@ namespace Android.App
 
         internal static void ReportUncaught (Exception e)
         {
-            lock (Uncaught) Uncaught.Add (e);
             Log?.WriteLine ("FATAL EXCEPTION: main\n" + e);
         }
 
@@ -245,34 +238,6 @@ namespace Android.App
             return CurrentActivity;
         }
 
-        // Ends the app as a process kill would (activities and services destroyed, notifications gone), so the
-        // next Start makes a new Application over the same data folder.
-        public static void Reset ()
-        {
-            Looper.MainLooper.Claim ();
-            RunQueue (0);
-            foreach (var a in Activities.AsEnumerable ().Reverse ()) {
-                a.IsFinishing = true;
-                Looper.MainLooper.Dispatch (() => Destroy (a));
-            }
-            List<Service> running;
-            lock (sync) {
-                running = services.Values.Select (r => r.Service).Where (s => s != null).ToList ();
-                services.Clear ();
-                dialogs.Clear ();
-                contextMenu = null;
-                application = null;
-                applicationCreated = false;
-            }
-            foreach (var service in running)
-                Looper.MainLooper.Dispatch (service.OnDestroy);
-            NotificationManager.Instance.CancelAll ();
-            lock (Spoken) Spoken.Clear ();
-            lock (OutsideIntents) OutsideIntents.Clear ();
-            lock (Uncaught) Uncaught.Clear ();
-            RunQueue (0);
-        }
-
         // An activity class of the app by name ("MP3Activity" or its full name).
         public static Type FindActivity (string name)
             => AppTypes.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) && (t.FullName == name || t.Name == name))
@@ -285,11 +250,6 @@ namespace Android.App
             get {
                 lock (sync) return stack.LastOrDefault (a => !a.IsFinishing);
             }
-        }
-
-        // The activities on the back stack, bottom first.
-        public static IReadOnlyList<Activity> Activities {
-            get { lock (sync) return stack.ToList (); }
         }
 
         static Type ResolveComponent (Intent intent, Type baseType)
@@ -334,7 +294,6 @@ namespace Android.App
             var type = intent.Action == Intent.ActionChooser || webLink ? null : ResolveComponent (intent, typeof (Activity));
             if (type == null) {
                 // Handled outside the app (browser, share sheet, settings...): noted; the user comes straight back.
-                lock (OutsideIntents) OutsideIntents.Add (intent);
                 Log?.WriteLine ("(outside the app) " + intent);
                 if (forResult is (Activity caller, int code) && code >= 0)
                     Post (() => caller.PerformActivityResult (code, Result.Canceled, null));
@@ -375,7 +334,7 @@ namespace Android.App
             Activity existing;
             List<Activity> above;
             lock (sync) {
-                var top = CurrentTop ();
+                var top = CurrentActivity;
                 existing = mode == Android.Content.PM.LaunchMode.SingleTop ? (top?.GetType () == type ? top : null)
                     : mode >= Android.Content.PM.LaunchMode.SingleTask ? stack.LastOrDefault (a => a.GetType () == type && !a.IsFinishing) : null;
                 if (existing == null)
@@ -465,7 +424,7 @@ namespace Android.App
                 d.Dismiss ();
             Pause (activity);
             lock (sync) stack.Remove (activity);
-            var next = CurrentTop ();
+            var next = CurrentActivity;
             if (activity.ResultTo is Activity caller && activity.RequestCode >= 0 && caller.State != Activity.LifeState.Destroyed)
                 caller.PerformActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
             if (next != null && wasTop && next.State != Activity.LifeState.Resumed)
@@ -474,11 +433,6 @@ namespace Android.App
             activity.PerformDestroy ();
             activity.State = Activity.LifeState.Destroyed;
             Callbacks (c => c.OnActivityDestroyed (activity));
-        }
-
-        static Activity CurrentTop ()
-        {
-            lock (sync) return stack.LastOrDefault (a => !a.IsFinishing);
         }
 
         // ---- services ----
@@ -591,12 +545,6 @@ namespace Android.App
                 service?.OnUnbind (null);
                 DestroyIfUnused (type);
             });
-        }
-
-        // The running instance of a service class, or null.
-        public static T RunningService<T> () where T : Service
-        {
-            lock (sync) return services.TryGetValue (typeof (T), out var r) ? r.Service as T : null;
         }
 
         // ---- broadcasts ----

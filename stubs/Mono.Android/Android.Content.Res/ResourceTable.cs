@@ -43,7 +43,7 @@ namespace Android.Content.Res
             set {
                 lock (sync) {
                     appAssembly = value;
-                    byValue = null; byName = null; strings.Clear (); colors = null;
+                    byValue = null; byName = null; strings.Clear (); colors = null; documents.Clear ();
                 }
             }
         }
@@ -255,7 +255,19 @@ namespace Android.Content.Res
             return unchecked ((int) argb);
         }
 
+        // Layout and menu files, parsed once (nothing changes a loaded document).
+        static readonly Dictionary<(string, string), XDocument> documents = new Dictionary<(string, string), XDocument> ();
+
         internal static XDocument LoadXml (string folder, string name)
+        {
+            lock (sync) {
+                if (!documents.TryGetValue ((folder, name), out var document))
+                    documents [(folder, name)] = document = XDocument.Load (findXml (folder, name));
+                return document;
+            }
+        }
+
+        static string findXml (string folder, string name)
         {
             var file = Path.Combine (ResourcesDir, folder, name + ".xml");
             if (!File.Exists (file)) {
@@ -265,7 +277,7 @@ namespace Android.Content.Res
                 if (file == null)
                     throw new Resources.NotFoundException ("Resource file " + folder + "/" + name + ".xml not found under " + ResourcesDir);
             }
-            return XDocument.Load (file);
+            return file;
         }
     }
 }

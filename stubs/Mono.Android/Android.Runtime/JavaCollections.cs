@@ -29,16 +29,6 @@ namespace Android.Runtime
 			}
 		}
 
-		internal bool JavaAdd (object item)
-		{
-			var r = JniRuntimeBridge.ToJava (item);
-			try {
-				return Jni.CallBooleanMethod (Handle, Coll, "add", "(Ljava/lang/Object;)Z", new JniArgumentValue (r));
-			} finally {
-				Jni.DeleteLocalRef (r);
-			}
-		}
-
 		internal bool JavaCall (string name, object item)
 		{
 			var r = JniRuntimeBridge.ToJava (item);
@@ -87,7 +77,7 @@ namespace Android.Runtime
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public bool IsReadOnly => false;
-		public void Add (T item) => JavaAdd (item);
+		public void Add (T item) => JavaCall ("add", item);
 		public void Clear () => Jni.CallVoidMethod (Handle, Coll, "clear", "()V");
 		public bool Contains (T item) => JavaCall ("contains", item);
 		public bool Remove (T item) => JavaCall ("remove", item);
@@ -189,7 +179,7 @@ namespace Android.Runtime
 		}
 
 		public object this [int index] { get => GetAt (index, typeof (object)); set => SetAt (index, value); }
-		public int Add (object value) { JavaAdd (value); return Count - 1; }
+		public int Add (object value) { JavaCall ("add", value); return Count - 1; }
 		public void Clear () => Jni.CallVoidMethod (Handle, Coll, "clear", "()V");
 		public bool Contains (object value) => JavaCall ("contains", value);
 		public void Remove (object value) => JavaCall ("remove", value);
@@ -219,7 +209,7 @@ namespace Android.Runtime
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public new T this [int index] { get => (T) GetAt (index, typeof (T)); set => SetAt (index, value); }
-		public void Add (T item) => JavaAdd (item);
+		public void Add (T item) => JavaCall ("add", item);
 		public bool Contains (T item) => JavaCall ("contains", item);
 		public bool Remove (T item) => JavaCall ("remove", item);
 		public int IndexOf (T item) => base.IndexOf (item);

@@ -346,15 +346,12 @@ namespace Java.Interop
 	{
 	}
 
-	// Package lookups registered by a binding assembly: "java/Name:Managed.Name" entries.
+	// Type lookups of a binding assembly. Java classes are matched to managed types through their
+	// [Register] names (JniRuntimeBridge), so the package lookups a binding registers are not needed.
 	public static class TypeManager
 	{
-		static readonly ConcurrentDictionary<string, Converter<string, Type> []> packages = new ConcurrentDictionary<string, Converter<string, Type> []> ();
-
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
-			for (int i = 0; i < packages.Length; i++)
-				TypeManager.packages [packages [i]] = new [] { lookups [i] };
 		}
 
 		public static string LookupTypeMapping (string [] mappings, string javaType)

@@ -183,13 +183,20 @@ namespace Java.Interop
 
 		internal static void CheckException ()
 		{
+			var t = TakeException ();
+			if (t != IntPtr.Zero)
+				throw Android.Runtime.JniRuntimeBridge.GetThrowable (t);
+		}
+
+		// The pending Java exception, cleared; zero when there is none.
+		static IntPtr TakeException ()
+		{
 			var e = Env;
 			if (((delegate* unmanaged<IntPtr, byte>) Fn (228)) (e) == 0)
-				return;
+				return IntPtr.Zero;
 			var t = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (15)) (e);
 			((delegate* unmanaged<IntPtr, void>) Fn (17)) (e);
-			var managed = Android.Runtime.JniRuntimeBridge.GetThrowable (t);
-			throw managed;
+			return t;
 		}
 
 		internal static IntPtr NewGlobalRef (IntPtr r) => r == IntPtr.Zero ? IntPtr.Zero : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (21)) (Env, r);
@@ -339,12 +346,7 @@ namespace Java.Interop
 		// After a call: take a pending Java exception, copy what Java wrote to output-stream adapters, then raise the exception.
 		static void After ()
 		{
-			var e = Env;
-			IntPtr t = IntPtr.Zero;
-			if (((delegate* unmanaged<IntPtr, byte>) Fn (228)) (e) != 0) {
-				t = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (15)) (e);
-				((delegate* unmanaged<IntPtr, void>) Fn (17)) (e);
-			}
+			var t = TakeException ();
 			Android.Runtime.OutputStreamAdapter.FlushPending ();
 			if (t != IntPtr.Zero)
 				throw Android.Runtime.JniRuntimeBridge.GetThrowable (t);

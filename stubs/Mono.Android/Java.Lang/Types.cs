@@ -44,7 +44,7 @@ namespace Java.Lang
 		public Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public int IntValue () => Jni.CallIntMethod (Handle, Cls, "intValue", "()I");
-		public long LongValue () => (long) DoubleValue ();
+		public long LongValue () => Jni.CallLongMethod (Handle, Cls, "longValue", "()J");
 		public float FloatValue () => (float) DoubleValue ();
 
 		public unsafe double DoubleValue ()

@@ -1,4 +1,3 @@
-using System.Collections.Specialized;
 using System.ComponentModel;
 using Android.App;
 using Android.Views;
@@ -21,7 +20,6 @@ namespace Speech_Central_Android.Adapters
         public ParagraphsAdapter(Activity activity)
         {
             this.activity = activity;
-            DataClass.Vmodel.Paragraphs.Collection.CollectionChanged += Paragraphs_CollectionChanged;
             DataClass.Vmodel.PropertyChanged += Vmodel_PropertyChanged;
         }
 
@@ -57,18 +55,15 @@ namespace Speech_Central_Android.Adapters
                 imageHolder.BindParagraph(paragraph);
         }
 
-        void Paragraphs_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            activity.RunOnUiThread(NotifyDataSetChanged);
-        }
-
         /// <summary>
-        /// The highlight and hidden text follow the sentence being read.
+        /// The rows follow the chapter's paragraphs (SetParagraphs announces them once), and the
+        /// highlight and hidden text follow the sentence being read.
         /// </summary>
         void Vmodel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             switch (e.PropertyName)
             {
+                case "Paragraphs":
                 case "CurrentSentence":
                 case "Progress":
                 case "IsPlaying":
@@ -79,7 +74,6 @@ namespace Speech_Central_Android.Adapters
 
         public void Clean()
         {
-            DataClass.Vmodel.Paragraphs.Collection.CollectionChanged -= Paragraphs_CollectionChanged;
             DataClass.Vmodel.PropertyChanged -= Vmodel_PropertyChanged;
         }
     }
