@@ -84,4 +84,3 @@ internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
 
 // Namespaces that callers import by these spellings but that bind no type of their own here.
 namespace Com.Telvoto.Pdfbox.Io { }
-namespace Com.Telvoto.Hslf.Model { }

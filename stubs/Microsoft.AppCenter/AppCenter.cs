@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.AppCenter (not served here): nothing is sent anywhere; events and errors
-// are recorded in memory.
+// are dropped.
 namespace Microsoft.AppCenter
 {
     public static class AppCenter

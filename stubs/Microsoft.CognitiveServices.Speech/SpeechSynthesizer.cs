@@ -1,6 +1,6 @@
 // Stand-in for the cloud Speech SDK's SpeechSynthesizer (not served here): the voice service is
 // Debian's espeak-ng on this machine; its voices are listed with `espeak-ng --voices`, and speech
-// is synthesized with `espeak-ng --stdout` into the result's AudioData (this machine has no speaker).
+// is synthesized with `espeak-ng --stdout` and dropped (this machine has no speaker).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -33,7 +33,7 @@ namespace Microsoft.CognitiveServices.Speech
         {
             string refusal = checkAccount();
             if (refusal != null)
-                return new SpeechSynthesisResult(ResultReason.Canceled, null);
+                return new SpeechSynthesisResult(ResultReason.Canceled);
 
             string voice = "en-us";
             if (!string.IsNullOrEmpty(config.SpeechSynthesisVoiceName))
@@ -62,14 +62,14 @@ namespace Microsoft.CognitiveServices.Speech
                     await process.WaitForExitAsync();
                     speaking = null;
                     if (process.ExitCode != 0)
-                        return new SpeechSynthesisResult(ResultReason.Canceled, null);
-                    return new SpeechSynthesisResult(ResultReason.SynthesizingAudioCompleted, audio.ToArray());
+                        return new SpeechSynthesisResult(ResultReason.Canceled);
+                    return new SpeechSynthesisResult(ResultReason.SynthesizingAudioCompleted);
                 }
             }
             catch (Exception)
             {
                 speaking = null;
-                return new SpeechSynthesisResult(ResultReason.Canceled, null);
+                return new SpeechSynthesisResult(ResultReason.Canceled);
             }
         }
 

@@ -51,17 +51,12 @@ namespace Microsoft.CognitiveServices.Speech
 
     public class SpeechSynthesisResult : IDisposable
     {
-        internal SpeechSynthesisResult(ResultReason reason, byte[] audioData)
+        internal SpeechSynthesisResult(ResultReason reason)
         {
             Reason = reason;
-            AudioData = audioData ?? new byte[0];
         }
 
-        public string ResultId { get; } = Guid.NewGuid().ToString("N");
         public ResultReason Reason { get; }
-
-        /// <summary>The WAV file espeak-ng wrote (RIFF header included); empty when canceled.</summary>
-        public byte[] AudioData { get; }
 
         public void Dispose()
         {

@@ -1,7 +1,6 @@
 // Stand-in for the Azure Mobile Apps client (Microsoft.Azure.Mobile.Client, not served here):
 // the offline-sync half the app uses, tables kept in the local store. The app never pushes or
 // pulls, so nothing is sent to the service address.
-using System;
 using Microsoft.WindowsAzure.MobileServices.Sync;
 
 namespace Microsoft.WindowsAzure.MobileServices
@@ -10,11 +9,8 @@ namespace Microsoft.WindowsAzure.MobileServices
     {
         public MobileServiceClient(string mobileAppUri)
         {
-            MobileAppUri = new Uri(mobileAppUri);
             SyncContext = new MobileServiceSyncContext();
         }
-
-        public Uri MobileAppUri { get; }
 
         public IMobileServiceSyncContext SyncContext { get; }
 

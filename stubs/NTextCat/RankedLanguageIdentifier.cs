@@ -9,13 +9,11 @@ namespace NTextCat
 {
     public class LanguageInfo
     {
-        public LanguageInfo(string iso639_2T, string iso639_3)
+        public LanguageInfo(string iso639_3)
         {
-            Iso639_2T = iso639_2T;
             Iso639_3 = iso639_3;
         }
 
-        public string Iso639_2T { get; }
         public string Iso639_3 { get; }
     }
 
@@ -38,7 +36,7 @@ namespace NTextCat
                 .Select(x =>
                 {
                     string code = Lingua.LanguageInfo.IsoCode6393(x.Key).ToString().ToLowerInvariant();
-                    return Tuple.Create(new LanguageInfo(code, code), 1 - x.Value);
+                    return Tuple.Create(new LanguageInfo(code), 1 - x.Value);
                 })
                 .ToList();
         }

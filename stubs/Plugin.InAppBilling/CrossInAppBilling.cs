@@ -1,6 +1,6 @@
 // Stand-in for Plugin.InAppBilling (not served here). There is no store on this machine, so the
 // billing service answers "unpaid": it knows no products, holds no purchases and refuses every
-// purchase as cancelled. Only a test may record a purchase, with RecordPurchaseForTest.
+// purchase as cancelled.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,12 +11,6 @@ namespace Plugin.InAppBilling
     public static class CrossInAppBilling
     {
         public static IInAppBilling Current { get; } = new InAppBillingImplementation();
-
-        /// <summary>For tests only: records a purchase of productId, as the store would after a paid purchase.</summary>
-        public static void RecordPurchaseForTest(string productId)
-        {
-            ((InAppBillingImplementation)Current).Record(productId);
-        }
     }
 
     public interface IInAppBilling
@@ -33,12 +27,6 @@ namespace Plugin.InAppBilling
     {
         private readonly List<InAppBillingPurchase> purchases = new List<InAppBillingPurchase>();
         private bool connected;
-
-        internal void Record(string productId)
-        {
-            lock (purchases)
-                purchases.Add(new InAppBillingPurchase { ProductId = productId, PurchaseToken = Guid.NewGuid().ToString() });
-        }
 
         public Task<bool> ConnectAsync(bool enablePendingPurchases = true)
         {

@@ -25,7 +25,6 @@ namespace Share_to_Speech
             rnd = new Random();
             EndChars = new List<char> { '.', '!', '?', '…', '。', '！', '？', ';', '；', '"', '”', '»', ')' };
             InlineNodes = new List<string> { "#text", "a", "abbr", "b", "bdi", "bdo", "cite", "code", "data", "dfn", "em", "font", "i", "kbd", "mark", "q", "s", "samp", "small", "span", "strong", "sub", "sup", "time", "u", "var", "wbr" };
-            imageExtensions = new List<string> { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".webp" };
             // Region code (as in "en-US") -> its flag emoji, made of two regional indicator letters.
             FlagDictionary = new Dictionary<string, string>();
             foreach (var culture in CultureInfo.GetCultures(CultureTypes.SpecificCultures))

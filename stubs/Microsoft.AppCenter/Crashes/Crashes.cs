@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.AppCenter.Crashes (not served here): TrackError records the error in memory.
+// Stand-in for Microsoft.AppCenter.Crashes (not served here): TrackError does nothing.
 using System;
 using System.Collections.Generic;
 
@@ -6,12 +6,8 @@ namespace Microsoft.AppCenter.Crashes
 {
     public static class Crashes
     {
-        public static List<(Exception Exception, IDictionary<string, string> Properties)> TrackedErrors { get; } = new List<(Exception, IDictionary<string, string>)>();
-
         public static void TrackError(Exception exception, IDictionary<string, string> properties = null)
         {
-            lock (TrackedErrors)
-                TrackedErrors.Add((exception, properties));
         }
     }
 }

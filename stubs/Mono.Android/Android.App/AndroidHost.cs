@@ -74,9 +74,6 @@ namespace Android.App
             Main (press);
         }
 
-        // Whether a screen reader (TalkBack) is on, for AccessibilityManager.
-        public static bool ScreenReaderOn { get; set; }
-
         // Where screen lines go as they happen (spoken text, outside intents, crashes); null to keep quiet.
         public static TextWriter Log { get; set; }
 
@@ -184,13 +181,9 @@ namespace Android.App
         // Queues an action for the main thread (safe from any thread).
         public static void Post (Action action) => Looper.MainLooper.Enqueue (action);
 
-        // How long the queue must stay empty before the host takes the screen as settled (work on
-        // background threads posts back to it).
-        public static int IdleMillis { get; set; } = 500;
-
         // Runs the main-thread queue on the calling thread until it has stayed empty for idleMillis
-        // (default IdleMillis), or maxMillis have passed, for an app that keeps posting (e.g. while it speaks).
-        public static int RunQueue (int idleMillis = -1, int maxMillis = 10000) => Looper.MainLooper.Run (idleMillis < 0 ? IdleMillis : idleMillis, maxMillis);
+        // (default 500), or maxMillis have passed, for an app that keeps posting (e.g. while it speaks).
+        public static int RunQueue (int idleMillis = 500, int maxMillis = 10000) => Looper.MainLooper.Run (idleMillis, maxMillis);
 
         // Runs the main-thread queue until condition holds (checked between actions) or the time is up.
         public static bool RunUntil (Func<bool> condition, int timeoutMillis = 30000)

@@ -180,10 +180,5 @@ namespace Android.App
         {
             lock (sync) active.Remove (id);
         }
-
-        public void CancelAll ()
-        {
-            lock (sync) active.Clear ();
-        }
     }
 }

@@ -40,7 +40,6 @@ namespace Android.Content
         public virtual AssetManager Assets => AndroidHost.Assets;
         public virtual ContentResolver ContentResolver => AndroidHost.ContentResolver;
         public virtual Android.Content.PM.PackageManager PackageManager => new Android.Content.PM.PackageManager ();
-        public virtual Context ApplicationContext => Application.Context;
 
         public string GetString (int resId) => Resources.GetString (resId);
 
@@ -55,9 +54,7 @@ namespace Android.Content
             public override Resources Resources => resources;
         }
 
-        // The app's folders under Application.DataRoot.
-        public Java.IO.File FilesDir => new Java.IO.File (Application.FilesDirPath);
-        public Java.IO.File CacheDir => new Java.IO.File (Application.CacheDirPath);
+        // The app's no-backup folder under Application.DataRoot.
         public Java.IO.File NoBackupFilesDir => new Java.IO.File (System.IO.Directory.CreateDirectory (System.IO.Path.Combine (Application.DataRoot, "no_backup")).FullName);
 
         public virtual void StartActivity (Intent intent) => AndroidHost.StartActivity (this, intent, null);

@@ -80,7 +80,6 @@ namespace Android.Content
         public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value) => Put (name, value?.ToList ());
 
         public string GetStringExtra (string name) => Get (name)?.ToString ();
-        public Java.Lang.Object GetParcelableExtra (string name) => Get (name) as Java.Lang.Object;
 
         public static Intent CreateChooser (Intent target, string title)
             => new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);

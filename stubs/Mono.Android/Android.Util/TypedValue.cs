@@ -22,7 +22,6 @@ namespace Android.Util
         public float Density { get; set; } = 3f;
         public float ScaledDensity { get; set; } = 3f;
         public float Xdpi { get; set; } = 480f;
-        public float Ydpi { get; set; } = 480f;
     }
 
     public static class TypedValue

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Views.Accessibility.AccessibilityManager (see README: stubs/Mono.Android).
-// No screen reader runs on the host; AndroidHost.ScreenReaderOn turns one on for a test.
+// No screen reader runs on the host.
 using System.Collections.Generic;
 using Android.AccessibilityServices;
 
@@ -7,7 +7,7 @@ namespace Android.Views.Accessibility
 {
     public class AccessibilityManager : Java.Lang.Object
     {
-        public bool IsEnabled => global::Android.App.AndroidHost.ScreenReaderOn;
+        public bool IsEnabled => false;
 
         public IList<AccessibilityServiceInfo> GetEnabledAccessibilityServiceList (FeedbackFlags feedbackTypeFlags)
         {

@@ -217,7 +217,6 @@ namespace Java.Interop
 		public void InvokeAbstractVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualVoidMethod (m, self, p);
 		public bool InvokeAbstractBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualBooleanMethod (m, self, p);
 		public sbyte InvokeAbstractSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualSByteMethod (m, self, p);
-		public char InvokeAbstractCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualCharMethod (m, self, p);
 		public short InvokeAbstractInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualInt16Method (m, self, p);
 		public int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualInt32Method (m, self, p);
 		public long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => InvokeVirtualInt64Method (m, self, p);
@@ -230,8 +229,6 @@ namespace Java.Interop
 			=> Jni.CallVoid (Jni.Kind.Nonvirtual, Self (self), members.Class, Id (m), p);
 		public bool InvokeNonvirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p)
 			=> Jni.CallInteger (Jni.Kind.Nonvirtual, 3, Self (self), members.Class, Id (m), p) != 0;
-		public int InvokeNonvirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p)
-			=> (int) Jni.CallInteger (Jni.Kind.Nonvirtual, 15, Self (self), members.Class, Id (m), p);
 		public long InvokeNonvirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p)
 			=> Jni.CallInteger (Jni.Kind.Nonvirtual, 18, Self (self), members.Class, Id (m), p);
 		public float InvokeNonvirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p)
@@ -250,8 +247,6 @@ namespace Java.Interop
 			=> new JniObjectReference (Jni.CallObject (Jni.Kind.Static, IntPtr.Zero, members.Class, Id (m), p));
 		public void InvokeVoidMethod (string m, JniArgumentValue* p)
 			=> Jni.CallVoid (Jni.Kind.Static, IntPtr.Zero, members.Class, Id (m), p);
-		public bool InvokeBooleanMethod (string m, JniArgumentValue* p)
-			=> Jni.CallInteger (Jni.Kind.Static, 3, IntPtr.Zero, members.Class, Id (m), p) != 0;
 		public int InvokeInt32Method (string m, JniArgumentValue* p)
 			=> (int) Jni.CallInteger (Jni.Kind.Static, 15, IntPtr.Zero, members.Class, Id (m), p);
 		public long InvokeInt64Method (string m, JniArgumentValue* p)
@@ -277,7 +272,6 @@ namespace Java.Interop
 		public bool GetBooleanValue (string m, IJavaPeerable self) => Get (m, self) != 0;
 		public int GetInt32Value (string m, IJavaPeerable self) => (int) Get (m, self);
 		public long GetInt64Value (string m, IJavaPeerable self) => Get (m, self);
-		public float GetSingleValue (string m, IJavaPeerable self) => Jni.GetFloatField (Self (self), IntPtr.Zero, members.FieldId (m, false).id, false);
 
 		long Get (string m, IJavaPeerable self)
 		{

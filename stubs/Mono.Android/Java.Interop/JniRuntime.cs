@@ -379,14 +379,6 @@ namespace Java.Interop
 			return r;
 		}
 
-		internal static float GetFloatField (IntPtr self, IntPtr cls, IntPtr id, bool isStatic)
-		{
-			Receiver (isStatic, self);
-			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) Fn ((isStatic ? 145 : 95) + 7)) (Env, isStatic ? cls : self, id);
-			CheckException ();
-			return r;
-		}
-
 		internal static double GetDoubleField (IntPtr self, IntPtr cls, IntPtr id, bool isStatic)
 		{
 			Receiver (isStatic, self);

@@ -47,9 +47,6 @@ namespace Java.Lang
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => GetType ();
 
-		// The Java class name, e.g. "java.io.IOException".
-		public string JavaClassName => handle == IntPtr.Zero ? GetType ().FullName : JNIEnv.GetClassNameFromInstance (handle)?.Replace ('/', '.');
-
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)

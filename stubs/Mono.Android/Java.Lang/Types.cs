@@ -94,8 +94,6 @@ namespace Java.Lang
 	{
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Boolean (bool value) : base (Jni.CallStaticObjectMethod ("java/lang/Boolean", "valueOf", "(Z)Ljava/lang/Boolean;", new JniArgumentValue (value)), JniHandleOwnership.TransferLocalRef) { }
-
-		public bool BooleanValue () => Jni.CallBooleanMethod (Handle, "java/lang/Boolean", "booleanValue", "()Z");
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

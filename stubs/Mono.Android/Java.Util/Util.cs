@@ -55,11 +55,6 @@ namespace Java.Util
 
 		public static Calendar Instance
 			=> GetObject<Calendar> (Jni.CallStaticObjectMethod (Cls, "getInstance", "()Ljava/util/Calendar;"), JniHandleOwnership.TransferLocalRef);
-
-		public long TimeInMillis {
-			get => Jni.CallLongMethod (Handle, Cls, "getTimeInMillis", "()J");
-			set => Jni.CallVoidMethod (Handle, Cls, "setTimeInMillis", "(J)V", new JniArgumentValue (value));
-		}
 	}
 
 	[Register ("java/util/GregorianCalendar", DoNotGenerateAcw = true)]
@@ -96,27 +91,13 @@ namespace Java.Util
 			}
 		}
 
-		// A locale from an IETF tag such as "en-US".
-		public static Locale ForLanguageTag (string languageTag)
-		{
-			var s = Jni.NewString (languageTag);
-			try {
-				return GetObject<Locale> (Jni.CallStaticObjectMethod (Cls, "forLanguageTag", "(Ljava/lang/String;)Ljava/util/Locale;", new JniArgumentValue (s)), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				Jni.DeleteLocalRef (s);
-			}
-		}
-
 		public static Locale Default
 			=> GetObject<Locale> (Jni.CallStaticObjectMethod (Cls, "getDefault", "()Ljava/util/Locale;"), JniHandleOwnership.TransferLocalRef);
 
 		string Text (string getter) => JNIEnv.GetString (Jni.CallObjectMethod (Handle, Cls, getter, "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
 
 		public string Language => Text ("getLanguage");
-		public string Country => Text ("getCountry");
 		public string DisplayName => Text ("getDisplayName");
-		public string DisplayLanguage => Text ("getDisplayLanguage");
-		public string ToLanguageTag () => Text ("toLanguageTag");
 	}
 }
 
@@ -126,15 +107,5 @@ namespace Java.Util.Regex
 	public sealed class Pattern : Java.Lang.Object
 	{
 		public Pattern (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public static Pattern Compile (string regex)
-		{
-			var s = Jni.NewString (regex);
-			try {
-				return GetObject<Pattern> (Jni.CallStaticObjectMethod ("java/util/regex/Pattern", "compile", "(Ljava/lang/String;)Ljava/util/regex/Pattern;", new JniArgumentValue (s)), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				Jni.DeleteLocalRef (s);
-			}
-		}
 	}
 }
