@@ -52,6 +52,7 @@ namespace App.Tests
                 // The third brings up the upgrade dialog, and buying goes to the store, which
                 // refuses (nothing is paid here): the app shows the store's message.
                 var screen = app.Until(s => s.Contains("-- dialog"));
+                Assert.Contains("This needs the pro version. A purchase", screen);
                 Assert.Contains("item 0: Buy", screen);
                 Thread.Sleep(2500);
                 app.Send("item dialog 0");

@@ -34,10 +34,10 @@ namespace App.Tests
             screen = runApp(dataDir, s => HostApp.Rows(s) == 1, HostApp.Share(text));
             Assert.Contains(text, screen);
 
-            // After a restart a share of empty text ends in the import's error message; the item is
-            // still listed, and nothing was added.
-            screen = runApp(dataDir, s => s.Contains("-- dialog"), HostApp.Share(""));
-            Assert.Contains("-- dialog", screen);
+            // After a restart a share of empty text is taken as no text: the item is still listed,
+            // nothing was added and no message shows.
+            screen = runApp(dataDir, s => s.Contains("#listView"), HostApp.Share(""));
+            Assert.DoesNotContain("-- dialog", screen);
             Assert.Equal(1, HostApp.Rows(screen));
             Assert.Contains(text, screen);
         }

@@ -26,6 +26,7 @@ namespace Share_to_Speech
     public static partial class DataClass
     {
         const string chapterMarker = "<chapter/>";
+        static readonly object todayCountLock = new object();
 
         /// <summary>
         /// Creates the local tables of the view model once.
@@ -77,10 +78,19 @@ namespace Share_to_Speech
             if (data == null || data.Count == 0)
                 return;
             await DatabaseSetup();
-            if (ReadingListTodayCapacity(data.Count) < data.Count)
+            // The day's count is raised where it is checked (imports run off the UI thread too), so
+            // imports that overlap cannot all pass; a job that adds nothing gives its place back.
+            lock (todayCountLock)
             {
-                GetProDialogShow(0, StartAddToSpeechList, data[0].Source, data);
-                return;
+                if (ReadingListTodayCapacity(data.Count) < data.Count)
+                {
+                    GetProDialogShow(0, StartAddToSpeechList, data[0].Source, data);
+                    return;
+                }
+                // The count reads 0 on any other day than RandomDate (AppSettings.DefaultSetting).
+                int addedToday = AppSettings.DefaultSetting + data.Count;
+                AppSettings.RandomDate = DateTime.Today;
+                AppSettings.DefaultSetting = addedToday;
             }
             foreach (var job in data)
             {
@@ -96,14 +106,12 @@ namespace Share_to_Speech
                 }
                 if (item == null)
                 {
+                    lock (todayCountLock)
+                        AppSettings.DefaultSetting--;
                     if (!job.IsErrorHandled)
-                        ErrorMessage(string.IsNullOrEmpty(job.Title) ? job.Text : job.Title, job.ErrorText ?? GetResourceString(Resource.String.MessageError));
+                        ErrorMessage(string.IsNullOrEmpty(job.Title) ? (job.Type == TempDataType.Html ? job.HTMLLink : job.Text) : job.Title, job.ErrorText ?? GetResourceString(Resource.String.MessageError));
                     continue;
                 }
-                // The count reads 0 on any other day than RandomDate (AppSettings.DefaultSetting).
-                int addedToday = AppSettings.DefaultSetting + 1;
-                AppSettings.RandomDate = DateTime.Today;
-                AppSettings.DefaultSetting = addedToday;
                 item.IsNowSpeakingCommand = job.SpeakNow;
                 var added = await Vmodel.addItem(item, false, true);
                 // A document's original is kept for its page view (NoBackupDir/Originals/{Id}{Extension}).

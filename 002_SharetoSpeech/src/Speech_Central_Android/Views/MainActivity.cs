@@ -33,6 +33,8 @@ namespace Speech_Central_Android.Views
             // A long press on an item opens its menu (OnCreateContextMenu).
             RegisterForContextMenu(ListView);
             await DataClass.Vmodel.LoadCurrentCollection();
+            // The store's price for the upgrade dialog: " ($2.99)" after "pro version", or nothing.
+            DataClass.Vmodel.ProPrice = (" " + await IapManager.GetPrice(DataClass.iapSku)).TrimEnd();
             await handleIntent(Intent);
             // After some long listening (the same work count as the headphones hint) the store's
             // review prompt is asked for, until it has been shown once.
@@ -123,7 +125,7 @@ namespace Speech_Central_Android.Views
                     data.Type = TempDataType.Html;
                     data.Text = html;
                 }
-                else if (text != null)
+                else if (!string.IsNullOrEmpty(text))
                     data.SetText(text);
                 else
                     return;
