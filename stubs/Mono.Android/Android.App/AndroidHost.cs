@@ -4,6 +4,7 @@
 // The console host (stubs/AndroidHost) drives the app through it.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -219,6 +220,9 @@ namespace Android.App
                 applicationCreated = true;
                 // As Xamarin.Android does: the temporary folder (Path.GetTempPath) is the app's cache folder.
                 Environment.SetEnvironmentVariable ("TMPDIR", Application.CacheDirPath);
+                // A device always has a locale: the one LANG names, en-US where it names none (C, POSIX, C.UTF-8).
+                if (CultureInfo.CurrentCulture.Name.Length == 0)
+                    CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo ("en-US");
                 Looper.MainLooper.Dispatch (application.OnCreate);
             }
             if (intent == null) {
