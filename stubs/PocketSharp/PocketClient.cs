@@ -52,7 +52,7 @@ namespace PocketSharp
         {
             var body = new JsonObject { ["state"] = "unread", ["detailType"] = "simple" };
             if (since != null)
-                body["since"] = new DateTimeOffset(since.Value).ToUnixTimeSeconds();
+                body["since"] = new DateTimeOffset(since.Value.Ticks, TimeSpan.Zero).ToUnixTimeSeconds();
             var reply = await post("get", body, true);
             return reply["list"] is JsonObject list
                 ? list.Select(x => PocketItem.FromJson(x.Value.AsObject())).ToList()
