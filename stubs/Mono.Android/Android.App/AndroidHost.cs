@@ -766,7 +766,8 @@ namespace Android.App
         {
             var n = NotificationManager.Instance.Active.FirstOrDefault (kv => kv.Key == notificationId).Value
                 ?? throw new ArgumentException ("No notification " + notificationId);
-            Main (() => n.Actions[index].ActionIntent.Send ());
+            var action = n.Actions.ElementAtOrDefault (index) ?? throw new ArgumentException ("No action " + index + " on notification " + notificationId);
+            Main (() => action.ActionIntent.Send ());
         }
 
         // ---- the screen ----
