@@ -56,10 +56,10 @@ namespace Java.Interop
 				?? throw new DllNotFoundException ("No libjvm.so found (set JAVA_HOME to a JDK 17).");
 		}
 
-		// The Debian jars (libpdfbox2-java, libapache-poi-java).
+		// The Debian jars (libpdfbox2-java with BouncyCastle's libbcprov-java/libbcpkix-java, libapache-poi-java).
 		internal static string ClassPath ()
 		{
-			var jars = new [] { "pdfbox2.jar", "fontbox2.jar", "commons-logging.jar", "poi.jar", "poi-scratchpad.jar" };
+			var jars = new [] { "pdfbox2.jar", "fontbox2.jar", "commons-logging.jar", "bcprov.jar", "bcutil.jar", "bcpkix.jar", "poi.jar", "poi-scratchpad.jar" };
 			return string.Join (":", jars.Select (j => Path.Combine ("/usr/share/java", j)));
 		}
 
