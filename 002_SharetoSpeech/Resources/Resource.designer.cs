@@ -151,6 +151,9 @@ namespace Speech_Central_Android
 			// aapt resource value: 0x7F060055
 			public const int CommentItem = 2131099733;
 			
+			// aapt resource value: 0x7F060056
+			public const int buttonFunctions = 2131099734;
+			
 			// aapt resource value: 0x7F06000C
 			public const int NextSpinner = 2131099660;
 			

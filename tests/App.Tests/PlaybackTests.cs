@@ -87,6 +87,8 @@ namespace App.Tests
         public void MovesBySentenceParagraphChapterAndTitleFromTheNavigationScreen()
         {
             var dataDir = HostApp.NewDataDir("play");
+            // The headset's next button goes to the next item.
+            HostApp.SetSetting(dataDir, "nextReading", "1");
             using (var first = new HostApp(dataDir, hold, shareHtml))
                 first.Until(s => HostApp.Rows(s) == 1);
             using var host = new HostApp(dataDir, hold, openBook());
@@ -126,6 +128,9 @@ namespace App.Tests
             host.Until(s => host.LastSpoken == "Evening in the valley");
             host.Do("back");
             Assert.Contains("\"[[Evening in the valley]]\"", host.Until(s => s.StartsWith("== ParagraphsActivity")));
+            // There the reading screen's title follows the item that the next button moves to.
+            host.Do("media next");
+            Assert.Contains("[[Chapter Two]]", host.Until(s => s.StartsWith("== ParagraphsActivity: Two chapters")));
         }
     
 
@@ -209,11 +214,12 @@ namespace App.Tests
             host.Do("speak");
             host.Do("speak");
             host.Do("speak");
-            // The paragraph being read gets a bookmark.
+            // The paragraph being read gets a bookmark, shown at once.
             host.Do("menu BookmarkItem");
-            var screen = host.Do("speak");
-            Assert.True(Regex.IsMatch(screen, "#BookmarkIndicator\\s+TextView #ListItemText \"Second paragraph here.\""), screen);
+            var screen = host.Until(s => s.Contains("#BookmarkIndicator"));
+            Assert.True(Regex.IsMatch(screen, "#BookmarkIndicator\\s+TextView #ListItemText \"\\[\\[Second paragraph here."), screen);
             Assert.Single(Regex.Matches(screen, "#BookmarkIndicator"));
+            host.Do("speak");
 
             // Leaving for the second chapter keeps the position left as a recent one.
             host.Do("menu NavigationItem");
@@ -229,6 +235,8 @@ namespace App.Tests
             Assert.Contains("#text1 \"Third paragraph here.\"", screen);
             host.Do("item list 0");
             host.Until(s => host.LastSpoken == "Chapter Two");
+            // The position left is listed at once.
+            host.Until(s => s.Contains("page 3 of 5") && s.Contains("#text1 \"Second paragraph here.\""));
 
             // The previous-bookmark command of the other tab goes back to it as well.
             host.Do("item navigationViewPager 4");

@@ -146,6 +146,7 @@ namespace Share_to_Speech
             }
             item.HasBookmarks = CurrentBookmarks.Any();
             item.AskUpdate();
+            OnPropertyChanged("Bookmarks");
             OnPropertyChanged("PreviousBookmarkExists");
             OnPropertyChanged("NextBookmarkExists");
             if (beep)
@@ -184,6 +185,7 @@ namespace Share_to_Speech
             }
             item.HasBookmarks = true;
             item.AskUpdate();
+            OnPropertyChanged("Bookmarks");
             DataClass.RegisterEvent("Comment", source);
         }
 
@@ -193,6 +195,7 @@ namespace Share_to_Speech
                 return;
             await Bookmarks.DeleteAsync(paragraph.Comment);
             paragraph.Comment = null;
+            OnPropertyChanged("Bookmarks");
             DataClass.RegisterEvent("CommentDelete", source);
         }
 

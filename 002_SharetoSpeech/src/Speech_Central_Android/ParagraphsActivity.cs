@@ -32,6 +32,16 @@ namespace Speech_Central_Android
             recyclerView = FindViewById<RecyclerView>(Resource.Id.paragraphsRecyclerView);
             recyclerView.SetLayoutManager(new LinearLayoutManager(this));
             recyclerView.SetAdapter(adapter = new ParagraphsAdapter(this));
+            DataClass.Vmodel.PropertyChanged += Vmodel_PropertyChanged;
+        }
+
+        /// <summary>
+        /// The title names the item being spoken, also after the player moved to another one.
+        /// </summary>
+        void Vmodel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "NowSpeakingItem")
+                RunOnUiThread(() => Title = DataClass.Vmodel.NowSpeakingItem?.Title);
         }
 
         public override bool OnCreateOptionsMenu(IMenu menu)
@@ -96,6 +106,7 @@ namespace Speech_Central_Android
         protected override void OnDestroy()
         {
             adapter?.Clean();
+            DataClass.Vmodel.PropertyChanged -= Vmodel_PropertyChanged;
             base.OnDestroy();
         }
     }

@@ -43,7 +43,6 @@ namespace AndroidX.RecyclerView.Widget
             public virtual long GetItemId (int position) => -1;
 
             public void NotifyDataSetChanged () => Changed?.Invoke (this, EventArgs.Empty);
-            public void NotifyItemChanged (int position) => Changed?.Invoke (this, EventArgs.Empty);
         }
 
         public abstract class LayoutManager : Java.Lang.Object
@@ -63,10 +62,6 @@ namespace AndroidX.RecyclerView.Widget
         }
 
         public void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
-
-        // Every item is laid out here, so scrolling only notes the position.
-        public void ScrollToPosition (int position) { ScrolledTo = position; }
-        internal int ScrolledTo { get; private set; }
 
         void OnChanged (object sender, EventArgs e) => dirty = true;
 

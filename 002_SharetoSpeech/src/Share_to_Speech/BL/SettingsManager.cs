@@ -9,13 +9,11 @@ namespace Share_to_Speech.BL
 {
     /// <summary>
     /// Builds the settings controls inside a settings view (fragment_settings or settings_sheet):
-    /// the paste assistant, then the visual settings (font size). Each control writes AppSettings
-    /// when changed and is set from it again on resume.
+    /// the paste assistant, the button functions screen, then the visual settings (font size). Each
+    /// control writes AppSettings when changed and is set from it again on resume.
     /// </summary>
     public class SettingsManager : IDisposable
     {
-        static readonly int[] fontSizes = { 12, 14, 16, 17, 18, 20, 24, 28, 32, 40 };
-
         ScrollView scrollView;
         TextView visualHeader;
         Spinner pasteAssistantSpinner;
@@ -30,10 +28,13 @@ namespace Share_to_Speech.BL
             container.AddView(new TextView(context) { Text = DataClass.GetResourceString(Resource.String.PasteAssistant) });
             pasteAssistantSpinner = new Spinner(context) { Id = Resource.Id.pasteAssistantSpinner, Adapter = new ThemeSpinnerAdapter(Enum.GetNames(typeof(PasteAssistant))) };
             container.AddView(pasteAssistantSpinner);
+            var functionsButton = new Button(context) { Id = Resource.Id.buttonFunctions, Text = DataClass.GetResourceString(Resource.String.FunctionsName) };
+            functionsButton.Click += (s, e) => context.StartActivity(typeof(Speech_Central_Android.Views.ButtonFunctionsHeadlinesActivity));
+            container.AddView(functionsButton);
 
             visualHeader = new TextView(context) { Text = "Aa" };
             container.AddView(visualHeader);
-            fontSizeSpinner = new Spinner(context) { Id = Resource.Id.fontSizeSpinner, Adapter = new ThemeSpinnerAdapter(fontSizes.Select(x => x.ToString()).ToList()) };
+            fontSizeSpinner = new Spinner(context) { Id = Resource.Id.fontSizeSpinner, Adapter = new ThemeSpinnerAdapter(DataClass.FontSizes.Select(x => x.ToString()).ToList()) };
             container.AddView(fontSizeSpinner);
 
             OnResume();
@@ -45,8 +46,8 @@ namespace Share_to_Speech.BL
         {
             pasteAssistantSpinner.SetSelection((int)AppSettings.PasteAssistantMode);
             // A stored size between two steps shows the next larger one.
-            int index = Array.FindIndex(fontSizes, x => x >= AppSettings.FontSizePoint);
-            fontSizeSpinner.SetSelection(index < 0 ? fontSizes.Length - 1 : index);
+            int index = DataClass.FontSizes.FindIndex(x => x >= AppSettings.FontSizePoint);
+            fontSizeSpinner.SetSelection(index < 0 ? DataClass.FontSizes.Count - 1 : index);
         }
 
         void PasteAssistantSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
@@ -59,7 +60,7 @@ namespace Share_to_Speech.BL
 
         void FontSizeSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
-            AppSettings.FontSizePoint = fontSizes[e.Position];
+            AppSettings.FontSizePoint = DataClass.FontSizes[e.Position];
             DataClass.Vmodel?.OnVisualSettingChanged();
         }
 

@@ -56,14 +56,16 @@ namespace Speech_Central_Android.Adapters
         }
 
         /// <summary>
-        /// The rows follow the chapter's paragraphs (SetParagraphs announces them once), and the
-        /// highlight and hidden text follow the sentence being read.
+        /// The rows follow the chapter's paragraphs (SetParagraphs announces them once), their
+        /// bookmarks and notes (Bookmarks), and the highlight and hidden text follow the sentence
+        /// being read.
         /// </summary>
         void Vmodel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             switch (e.PropertyName)
             {
                 case "Paragraphs":
+                case "Bookmarks":
                 case "CurrentSentence":
                 case "Progress":
                 case "IsPlaying":

@@ -70,7 +70,8 @@ namespace Speech_Central_Android.Views
                 Resource.Id.BrowserItem => typeof(WebActivity),
                 Resource.Id.SettingsItem => typeof(SettingsActivity),
                 Resource.Id.VoicesItem => typeof(AddVoicesActivity),
-                Resource.Id.CloudVoicesItem => typeof(EULAMicrosoftActivity),
+                // The addendum is shown until it is accepted.
+                Resource.Id.CloudVoicesItem => AppSettings.MicrosoftEULAAccepted ? typeof(MicrosoftVoicesConfigActivity) : typeof(EULAMicrosoftActivity),
                 Resource.Id.AboutItem => typeof(BelvaRo_Android.Views.AboutRealActivity),
                 _ => null,
             };
@@ -83,14 +84,13 @@ namespace Speech_Central_Android.Views
         }
 
         /// <summary>
-        /// The pressed item is the one its screens work on (ItemInfo); PDF pages only for a PDF.
+        /// The pressed item is the one its screens work on (ItemInfo).
         /// </summary>
         public override void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo)
         {
             base.OnCreateContextMenu(menu, v, menuInfo);
-            var item = DataClass.Vmodel.ItemInfo = adapter[((AdapterView.AdapterContextMenuInfo)menuInfo).Position];
+            DataClass.Vmodel.ItemInfo = adapter[((AdapterView.AdapterContextMenuInfo)menuInfo).Position];
             MenuInflater.Inflate(Resource.Menu.item_menu, menu);
-            menu.FindItem(Resource.Id.PdfPagesItem).SetVisible(item.Type == ".pdf");
         }
 
         public override bool OnContextItemSelected(IMenuItem item)
@@ -99,7 +99,6 @@ namespace Speech_Central_Android.Views
             {
                 Resource.Id.ExportAudioItem => typeof(MP3Activity),
                 Resource.Id.EditTextItem => typeof(EditTextActivity),
-                Resource.Id.PdfPagesItem => typeof(PDFActivity),
                 _ => null,
             };
             if (screen == null)

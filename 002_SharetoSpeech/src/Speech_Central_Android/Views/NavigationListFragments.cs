@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Linq;
 using Android.OS;
 using Android.Views;
@@ -11,11 +12,13 @@ namespace Speech_Central_Android.Views
 {
     /// <summary>
     /// A navigation tab listing places in the item being spoken; a tap moves the reading there.
-    /// The list is rebuilt while resumed whenever the view model's list for the tab changes.
+    /// The list is rebuilt while resumed whenever the view model's list for the tab is replaced
+    /// or changes in place.
     /// </summary>
     public abstract class NavigationListFragment<T> : ListFragment
     {
         List<T> items = new List<T>();
+        INotifyCollectionChanged shown;
 
         protected abstract IEnumerable<T> Items { get; }
         protected abstract string PropertyName { get; }
@@ -33,6 +36,7 @@ namespace Speech_Central_Android.Views
         {
             base.OnPause();
             DataClass.Vmodel.PropertyChanged -= Vmodel_PropertyChanged;
+            if (shown != null) shown.CollectionChanged -= Items_CollectionChanged;
         }
 
         public override async void OnListItemClick(ListView l, View v, int position, long id)
@@ -47,8 +51,16 @@ namespace Speech_Central_Android.Views
                 Activity?.RunOnUiThread(setupAdapter);
         }
 
+        void Items_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            Activity?.RunOnUiThread(setupAdapter);
+        }
+
         void setupAdapter()
         {
+            if (shown != null) shown.CollectionChanged -= Items_CollectionChanged;
+            shown = Items as INotifyCollectionChanged;
+            if (shown != null) shown.CollectionChanged += Items_CollectionChanged;
             items = Items?.ToList() ?? new List<T>();
             ListAdapter = new ArrayAdapter<string>(this.Activity, Android.Resource.Layout.SimpleListItem1, items.Select(ItemText).ToList());
         }
