@@ -107,7 +107,7 @@ namespace Com.Telvoto.Fontbox.Ttf
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telvoto.fontbox.ttf']/class[@name='OS2WindowsMetricsTable']/field[@name='FSTYPE_EDITIBLE']"
 		[Register ("FSTYPE_EDITIBLE")]
-		public const short FstypeEditible = (short) 4;
+		public const short FstypeEditible = (short) 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telvoto.fontbox.ttf']/class[@name='OS2WindowsMetricsTable']/field[@name='FSTYPE_NO_SUBSETTING']"
 		[Register ("FSTYPE_NO_SUBSETTING")]
@@ -119,7 +119,7 @@ namespace Com.Telvoto.Fontbox.Ttf
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telvoto.fontbox.ttf']/class[@name='OS2WindowsMetricsTable']/field[@name='FSTYPE_RESTRICTED']"
 		[Register ("FSTYPE_RESTRICTED")]
-		public const short FstypeRestricted = (short) 1;
+		public const short FstypeRestricted = (short) 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telvoto.fontbox.ttf']/class[@name='OS2WindowsMetricsTable']/field[@name='WEIGHT_CLASS_BLACK']"
 		[Register ("WEIGHT_CLASS_BLACK")]
