@@ -181,5 +181,44 @@ namespace App.Tests
                 Assert.Contains("127.0.0.1", screen);
             }
         }
+
+        [Fact]
+        public void LinkWhosePagesRefreshToEachOtherIsReadOnce()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            var pages = new Dictionary<string, string>();
+            using var site = new LocalSite(pages);
+            // Two pages whose meta refresh names the other: the second is read, the first is not asked for again.
+            pages["first.html"] = page("Moved", "This story has moved", "<meta http-equiv=\"refresh\" content=\"0; url='" + site.Url + "second.html'\">", "It has moved.");
+            pages["second.html"] = page("Harbour lights", "The harbour lights come back", "<meta http-equiv=\"refresh\" content=\"0; url='" + site.Url + "first.html'\">",
+                "The old harbour lights were switched on again last night after the fishermen raised the money to repair the wiring.",
+                "Boats coming home after dark can once more see the narrow entrance between the two stone piers of the harbour.",
+                "The lights will stay on every night through the winter, when the fog rolls in from the sea most evenings.");
+
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "first.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"The harbour lights come back\"", screen);
+        }
+
+        [Fact]
+        public void ScriptInTheHeadIsNoRedirectOfTheBodyOnload()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            var pages = new Dictionary<string, string>();
+            using var site = new LocalSite(pages);
+            // The body's onload starts a clock; the address in the head's script is only a home link.
+            pages["story.html"] = page("Bakery | Town", "The bakery opens at dawn", "<script>function home() { window.location = '" + site.Url + "index.html'; }</script>",
+                "The bakery on the square opens at dawn, and by six o'clock a queue of early workers already reaches the corner.",
+                "Its rye bread is baked in a wood oven that the baker's grandfather built from bricks of the old town wall.",
+                "On Saturdays the baker also makes small honey cakes, which are usually sold out long before nine o'clock.").Replace("<body>", "<body onload=\"startClock()\">");
+            pages["index.html"] = page("Town", "Welcome to the town pages", "",
+                "These pages list the shops, the markets and the opening hours of the town hall for visitors and residents.",
+                "The market on the square is held every Wednesday and Saturday morning, whatever the weather may be.",
+                "The town hall is open on weekdays from nine until four, and on the first Saturday of each month.");
+
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "story.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"The bakery opens at dawn\"", screen);
+        }
     }
 }

@@ -22,6 +22,8 @@ namespace ShareToSpeech.Common
     {
         private static bool certificateSet = false;
 
+        private static readonly System.Threading.AsyncLocal<HashSet<string>> refreshChain = new System.Threading.AsyncLocal<HashSet<string>>();
+
 
         public async static Task<string> HtmlWebRequest(string url, TempData tempData)
         {
@@ -110,12 +112,15 @@ namespace ShareToSpeech.Common
 
 
                     // A PDF is handed to the document importer and marks every fallback as tried,
-                    // so no other loader runs. tempData is dereferenced here without a null check.
+                    // so no other loader runs. tempData is updated only when it is given.
                     if (response.ContentType.Contains("application/pdf"))
                     {
-                        tempData.IsErrorHandled = true;
-                        tempData.AlternativeTried = true;
-                        tempData.forceWebViewTried = true;
+                        if (tempData != null)
+                        {
+                            tempData.IsErrorHandled = true;
+                            tempData.AlternativeTried = true;
+                            tempData.forceWebViewTried = true;
+                        }
                         await DataClass.ItemFromDocumentUrl(url, ".pdf");
 
                         return "";
@@ -390,12 +395,18 @@ namespace ShareToSpeech.Common
         public async static Task<(string, string)> GetHtmlDocumentFromUriString(string uriString, TempData tempData = null)
         {
             string htmlString = "";
+            if (refreshChain.Value == null)
+            {
+                refreshChain.Value = new HashSet<string>();
+            }
+            refreshChain.Value.Add(uriString);
             try
             {
                 htmlString = await HtmlWebRequest(uriString, tempData);
 
-                // A meta refresh is followed by a recursive call to the new URL. Nothing bounds
-                // the depth, so pages that refresh to each other recurse without end.
+                // A meta refresh is followed by a recursive call to the new URL. A URL already
+                // loaded in the same chain is not followed again: the page that points back to it is
+                // returned.
                 int metaPos = htmlString.IndexOf("<META", StringComparison.OrdinalIgnoreCase);
                 if (metaPos > -1)
                 {
@@ -430,7 +441,7 @@ namespace ShareToSpeech.Common
                                 // markup.
                                 if (newUrl.Length > 5 && newUrl.Length < 256 && newUrl.Contains("/") && !newUrl.Contains(' '))
                                 {
-                                    return await GetHtmlDocumentFromUriString(newUrl.Trim(), tempData);
+                                    return refreshChain.Value.Contains(newUrl.Trim()) ? (htmlString, uriString) : await GetHtmlDocumentFromUriString(newUrl.Trim(), tempData);
                                 }
                             }
 
@@ -444,7 +455,7 @@ namespace ShareToSpeech.Common
 
                                 if (startUrl.Length > 5 && startUrl.Length < 256 && startUrl.Contains("/") && !startUrl.Contains(' '))
                                 {
-                                    return await GetHtmlDocumentFromUriString(startUrl.Trim(), tempData);
+                                    return refreshChain.Value.Contains(startUrl.Trim()) ? (htmlString, uriString) : await GetHtmlDocumentFromUriString(startUrl.Trim(), tempData);
                                 }
                             }
                         }
@@ -462,7 +473,7 @@ namespace ShareToSpeech.Common
                         int bodyEndPos = htmlString.IndexOf(">", bodyPos, StringComparison.Ordinal);
                         if (bodyEndPos > -1 && bodyEndPos > onloadPos)
                         {
-                            int locPos = htmlString.IndexOf("window.location", StringComparison.OrdinalIgnoreCase);
+                            int locPos = htmlString.IndexOf("window.location", onloadPos, StringComparison.OrdinalIgnoreCase);
                             if (locPos > -1 && locPos < bodyEndPos)
                             {
                                 int locStart = htmlString.IndexOf('\'', locPos);
