@@ -206,6 +206,45 @@ namespace App.Tests
         }
 
         [Fact]
+        public void EachLanguageKeepsItsOwnSpeed()
+        {
+            var dataDir = HostApp.NewDataDir("play");
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                ["jardin.html"] = "<!DOCTYPE html><html lang=\"fr-FR\"><head><title>Le jardin</title></head><body><article><h1>Le vieux jardin</h1>" +
+                    "<p>Dans le vieux jardin derrière la maison poussent de nombreux pommiers, et en automne les enfants ramassent les pommes mûres.</p>" +
+                    "<p>La grand-mère prépare chaque année une tarte sucrée avec les pommes, que toute la famille mange ensemble le dimanche.</p></article></body></html>",
+                ["garten.html"] = "<!DOCTYPE html><html lang=\"de-DE\"><head><title>Der Garten</title></head><body><article><h1>Der alte Garten</h1>" +
+                    "<p>Im alten Garten hinter dem Haus wachsen viele Apfelbäume, und im Herbst sammeln die Kinder die reifen Äpfel in großen Körben.</p>" +
+                    "<p>Die Großmutter kocht aus den Äpfeln jedes Jahr einen süßen Kuchen, den die ganze Familie am Sonntag gemeinsam isst.</p></article></body></html>"
+            });
+            using (var first = new HostApp(dataDir, HostApp.Share(site.Url + "jardin.html")))
+                first.Until(s => HostApp.Rows(s) == 1);
+            // Items added from now on get the default language the settings screen stores, a full locale.
+            HostApp.SetSetting(dataDir, "DefaultItemLanguage", "de-DE");
+            using var host = new HostApp(dataDir, hold, HostApp.Share(site.Url + "garten.html"));
+            var list = host.Until(s => HostApp.Rows(s) == 2);
+
+            // Faster in German, slower in French.
+            open(host, HostApp.RowOf(list, "Der alte Garten"), "Der alte Garten");
+            host.Do("menu SpeedUpItem");
+            host.Do("speak");
+            Assert.Contains("(speaks at rate 1.2) Im alten Garten", host.Output);
+            host.Do("back");
+            open(host, HostApp.RowOf(list, "Le vieux jardin"), "Le vieux jardin");
+            host.Do("menu SlowDownItem");
+            host.Do("menu SlowDownItem");
+            host.Do("speak");
+            Assert.Contains("(speaks at rate 0.9) Dans le vieux jardin", host.Output);
+
+            // Back in German, the German speed is read again.
+            host.Do("back");
+            int from = host.Output.Length;
+            open(host, HostApp.RowOf(list, "Der alte Garten"), "Im alten Garten");
+            Assert.Contains("(speaks at rate 1.2) Im alten Garten", host.Output.Substring(from));
+        }
+
+        [Fact]
         public void GoesToBookmarksAndRecentPositionsFromTheNavigationScreen()
         {
             using var host = new HostApp(HostApp.NewDataDir("play"), hold, openBook());

@@ -151,12 +151,15 @@ namespace Share_to_Speech
 
         /// <summary>
         /// The flat StandardSpeedValue belongs to LastStandardSpeedLanguage. Other languages read
-        /// their saved entry, and a language with no entry gets the flat value. The language is not
-        /// cut to two letters here, unlike in the setter, so "en-US" finds no "en" entry and gets
-        /// the flat value.
+        /// their saved entry, and a language with no entry gets the flat value. The language is
+        /// cut to two letters here, as in the setter, so "en-US" finds the "en" entry.
         /// </summary>
         public static int GetStandardSpeedValue(string language = null)
         {
+            if (language != null && language.Length > 2)
+            {
+                language = language.Substring(0, 2);
+            }
             if (language == null || (LastStandardSpeedLanguage ?? "") == language || !StandardSpeedsForLanguagesDictonary.ContainsKey(language))
             {
                 return StandardSpeedValue;
@@ -208,6 +211,10 @@ namespace Share_to_Speech
         /// </summary>
         public static int GetHighSpeedValue(string language = null)
         {
+            if (language != null && language.Length > 2)
+            {
+                language = language.Substring(0, 2);
+            }
             if (language == null || (LastHighSpeedLanguage ?? "") == language || !HighSpeedsForLanguagesDictonary.ContainsKey(language))
             {
                 return HighSpeedValue;
