@@ -31,7 +31,7 @@ namespace Share_to_Speech.Data
                 // The first assignment is treated as loading. Later changes are saved in the
                 // background.
                 bool firstWrite = isUploaded == null;
-                if (IsUploaded != value)
+                if (firstWrite || IsUploaded != value)
                 {
                     isUploaded = value;
                     if (!firstWrite)
