@@ -241,7 +241,7 @@ namespace Share_to_Speech
                             { Source = source, ParentFolderId = Vmodel.FolderId };
                         data.SpeakNow = speakNow;
                         data.Type = TempDataType.Uri;
-                        data.Text = clipText.Uri.Path;
+                        data.Text = clipText.Uri.ToString();
                         var list = new List<TempData>();
                         list.Add(data);
                         StartAddToSpeechList(list);
