@@ -74,6 +74,29 @@ namespace App.Tests
         }
 
         [Fact]
+        public void SharedAtomFeedIsReadWithItsSummariesAndContent()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                ["notes.xml"] = "<?xml version=\"1.0\" encoding=\"utf-8\"?><feed xmlns=\"http://www.w3.org/2005/Atom\" xml:lang=\"en\"><title>Garden Notes</title>"
+                    + "<entry><title>Planting garlic in autumn</title><link rel=\"alternate\" href=\"/garlic.html\"/>"
+                    + "<summary>Garlic cloves go into the ground before the first frost so that their roots can settle.</summary></entry>"
+                    + "<entry><title>Storing apples for winter</title><link rel=\"alternate\" href=\"/apples.html\"/>"
+                    + "<content type=\"html\">&lt;p&gt;Apples keep best in a cool dark shed, wrapped one by one in paper.&lt;/p&gt;</content></entry></feed>"
+            });
+
+            // With the default summary setting, each entry is read with its summary or content.
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "notes.xml"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"Garden Notes\"", screen);
+            app.Send("item listView 0");
+            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("Storing apples for winter"));
+            Assert.Contains("Garlic cloves go into the ground before the first frost", screen);
+            Assert.Contains("Apples keep best in a cool dark shed", screen);
+        }
+
+        [Fact]
         public void LinkThatCannotBeFetchedEndsInTheErrorMessage()
         {
             var dataDir = HostApp.NewDataDir("import");

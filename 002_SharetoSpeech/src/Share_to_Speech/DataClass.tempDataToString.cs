@@ -578,9 +578,9 @@ namespace Share_to_Speech
                                             state = -30;
                                             var summanynode = entry.SelectSingleNode("x:summary", nsmgr);
                                             // The Atom summary and content are read only when
-                                            // SummaryLength is 0. In RSS, by contrast, 0
-                                            // suppresses the description.
-                                            if (summanynode != null && (hickup = summanynode.InnerText) != null && summaryLength == 0)
+                                            // SummaryLength is not 0, as with the RSS
+                                            // description.
+                                            if (summanynode != null && (hickup = summanynode.InnerText) != null && summaryLength != 0)
                                             {
                                                 (hickup, titlePara.ImageURL) = await partialHtmlToString(RemoveWhitespace(hickup.Trim()), null, true, data.Text, language);
                                                 if (hickup != null && hickup.Length > 0)
@@ -598,7 +598,7 @@ namespace Share_to_Speech
                                             // quote.
                                             summanynode = entry.SelectSingleNode("x:content ", nsmgr);
                                             string content;
-                                            if (summanynode != null && (content = summanynode.InnerText) != null && summaryLength == 0)
+                                            if (summanynode != null && (content = summanynode.InnerText) != null && summaryLength != 0)
                                             {
                                                 (content, commonImageUrl) = await partialHtmlToString(content, null, false, language: language);
                                                 if (string.IsNullOrEmpty(titlePara.ImageURL)) titlePara.ImageURL = commonImageUrl;
@@ -1077,6 +1077,9 @@ namespace Share_to_Speech
                                 {
                                     externalLinksAllowed = true;
                                     paras.Clear();
+                                    paras.Add(new Paragraph(data.Title));
+                                    linksFound.Clear();
+                                    counter = 0;
                                     testEdgeNodes();
                                 }
                                 state = 9;
@@ -1292,7 +1295,9 @@ namespace Share_to_Speech
                                         }
                                         else
                                         {
+                                            string originalText = data.Text;
                                             var withIframe = await tempDataToString(data, addDate, wrongTitles, noLanguageCheck, forceWebView, true, sbuilder, nextChainCounter);
+                                            data.Text = originalText;
                                             var withoutIframe = await tempDataToString(data, addDate, wrongTitles, noLanguageCheck, forceWebView, false, sbuilder, nextChainCounter);
                                             if (withoutIframe == null || withIframe?.Item1.Length > withoutIframe.Item1.Length * 2) return withIframe;
                                             return withoutIframe;
