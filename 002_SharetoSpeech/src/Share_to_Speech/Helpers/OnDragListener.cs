@@ -81,15 +81,16 @@ namespace Share_to_Speech.Helpers
 
                         // URI access depends on the drag permissions, so they are held until every
                         // item has been resolved.
+                        ClipData clip = e.ClipData;
+                        var permissions = Platform.CurrentActivity.RequestDragAndDropPermissions(e);
                         Task.Run(async () =>
                         {
-                            e.ClipData.GetItemAt(0);
-                            var permissions = Platform.CurrentActivity.RequestDragAndDropPermissions(e);
-                            if (e.ClipData != null)
+                            clip.GetItemAt(0);
+                            if (clip != null)
                             {
-                                for (int i = 0; i < e.ClipData?.ItemCount; i++)
+                                for (int i = 0; i < clip?.ItemCount; i++)
                                 {
-                                    await DataClass.ResolveUriImport(e.ClipData.GetItemAt(i).Uri, null, contentResolver);
+                                    await DataClass.ResolveUriImport(clip.GetItemAt(i).Uri, null, contentResolver);
                                 }
                             }
 
