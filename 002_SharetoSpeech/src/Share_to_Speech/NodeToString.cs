@@ -10,7 +10,7 @@ namespace Share_to_Speech
     /// <summary>
     /// Converts an HtmlAgilityPack node tree into plain text, optionally with "&lt;img
     /// src=.../&gt;", "&lt;h/&gt;" and "&lt;li/&gt;" markers when HTML decoding is off. Instances
-    /// keep state between calls, so one instance must not be used by two threads at once.
+    /// keep state during a call, so one instance must not be used by two threads at once.
     /// </summary>
     public class NodeToString
     {
@@ -24,6 +24,9 @@ namespace Share_to_Speech
             // emitting a space at the start of the output.
             isLastCharSpace = true;
             isLastCharNewLine = false;
+            liInstructions = -1;
+            lastOlNode = null;
+            isOlNodeForced = false;
             sb.Clear();
             nodeToString(workingNode, sb, cps, forceLiteral, cutShort, false, checkLastString, decodeHTML, data);
             // Reset so a duplicate check in the next call is never compared against text from this
@@ -101,21 +104,22 @@ namespace Share_to_Speech
                 }
                 else if (workingNode.Name == "li")
                 {
-                    // If the list was entered through its "ol", just count up. Otherwise find the
-                    // enclosing "ol": a different list restarts at 1, the same one continues, and
-                    // no "ol" ends the numbering.
-                    if (liInstructions > -1 && !isOlNodeForced)
+                    // If the item's own list is the "ol" entered, just count up. Otherwise find the
+                    // nearest enclosing list: a different "ol" starts at the item's place in it, the
+                    // same one continues, and a "ul" or no list ends the numbering.
+                    var listAncestor = workingNode.Ancestors().FirstOrDefault((x) => x.Name == "ol" || x.Name == "ul");
+                    if (liInstructions > -1 && !isOlNodeForced && listAncestor == lastOlNode)
                     {
                         liInstructions++;
                     }
                     else
                     {
-                        var ancestor = workingNode.Ancestors("ol").FirstOrDefault();
-                        if (ancestor != lastOlNode && ancestor != null)
+                        var ancestor = listAncestor?.Name == "ol" ? listAncestor : null;
+                        if (ancestor != null && (ancestor != lastOlNode || liInstructions < 1))
                         {
                             lastOlNode = ancestor;
                             isOlNodeForced = true;
-                            liInstructions = 1;
+                            liInstructions = workingNode.ParentNode.Elements("li").TakeWhile((x) => x != workingNode).Count() + 1;
                         }
                         else if (ancestor != null)
                         {
@@ -148,7 +152,7 @@ namespace Share_to_Speech
                             if (attribute != null && !string.IsNullOrEmpty(attribute.Value))
                             {
                                 bool shouldAdd = true;
-                                var width = workingNode.ChildAttributes("width").FirstOrDefault();
+                                var width = workingNode.Descendants("img").First().ChildAttributes("width").FirstOrDefault();
                                 // Images under 70 pixels wide or high are skipped, for example a
                                 // width of "40". A non-numeric size does not suppress the image.
                                 if (width != null && !string.IsNullOrEmpty(width.Value) && int.TryParse(width.Value, out int widthInt) && widthInt < 70)
@@ -156,7 +160,7 @@ namespace Share_to_Speech
                                     shouldAdd = false;
                                 }
 
-                                var height = workingNode.ChildAttributes("height").FirstOrDefault();
+                                var height = workingNode.Descendants("img").First().ChildAttributes("height").FirstOrDefault();
                                 if (height != null && !string.IsNullOrEmpty(height.Value) && int.TryParse(height.Value, out int heightInt) && heightInt < 70)
                                 {
                                     shouldAdd = false;
