@@ -77,7 +77,7 @@ namespace Share_to_Speech
                     data.SetText(thisText.Trim());
                     // A title given as an empty string, rather than null, means "derive it from
                     // the first line". A first line over 155 characters is cut to 150.
-                    if (title?.Length == 0 && !IsSSML)
+                    if (title?.Length == 0 && !IsSSML && strings.Count > 0)
                     {
                         if (strings.First().Length > 155)
                         {
