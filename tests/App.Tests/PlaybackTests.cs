@@ -245,6 +245,32 @@ namespace App.Tests
         }
 
         [Fact]
+        public void NextParagraphGoesPastTwoImagesInARow()
+        {
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                ["birds.html"] = "<!DOCTYPE html><html lang=\"en\"><head><title>Birds</title></head><body><article><h1>Birds of the lake</h1>" +
+                    "<p>The herons stood in the shallow water at dawn, waiting patiently for the small silver fish to come close.</p>" +
+                    "<img src=\"heron.png\" width=\"300\" height=\"200\"><img src=\"lake.png\" width=\"300\" height=\"200\">" +
+                    "<p>Later the ducks came out of the reeds and swam in a long line across the calm lake toward the old boathouse.</p>" +
+                    "<p>In the evening the geese flew low over the water, calling loudly to each other as the sun went down.</p></article></body></html>"
+            });
+            using var host = new HostApp(HostApp.NewDataDir("play"), hold, HostApp.Share(site.Url + "birds.html"));
+            host.Until(s => HostApp.Rows(s) == 1);
+            open(host, 0, "Birds of the lake");
+            host.Do("menu NavigationItem");
+            host.Do("item navigationViewPager 4");
+            host.Do("item list 6");
+            host.Until(s => host.Spoken.Count == 2);
+            Assert.StartsWith("The herons stood", host.LastSpoken);
+
+            // The next paragraph after the two images is the next one read.
+            host.Do("item list 6");
+            host.Until(s => host.Spoken.Count == 3);
+            Assert.StartsWith("Later the ducks", host.LastSpoken);
+        }
+
+        [Fact]
         public void GoesToBookmarksAndRecentPositionsFromTheNavigationScreen()
         {
             using var host = new HostApp(HostApp.NewDataDir("play"), hold, openBook());

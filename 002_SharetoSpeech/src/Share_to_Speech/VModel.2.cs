@@ -263,7 +263,7 @@ namespace Share_to_Speech
                     if(previous)
                         await SetProgress(value -1, force, silent, recordPosition, true);
                     else
-                        await SetProgress(value + 1, force, silent, recordPosition, true);
+                        await SetProgress(value + 1, force, silent, recordPosition, false);
                     return;
                 }
 
