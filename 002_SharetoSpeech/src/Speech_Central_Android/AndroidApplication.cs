@@ -80,7 +80,7 @@ namespace Speech_Central_Android
         public async void OnActivityStarted(Activity activity)
         {
             // App enters foreground
-            if (numStarted == 0)
+            if (numStarted++ == 0)
             {
                 // A return within 1000 ms of ForegroundEnteredTime skips the refresh below.
                 var quickBackgroundReopen = ((DateTime.Now - Share_to_Speech.DataClass.Vmodel.ForegroundEnteredTime).TotalMilliseconds < 1000);
@@ -101,7 +101,6 @@ namespace Speech_Central_Android
                     await Share_to_Speech.DataClass.GetSharedData(true);
                 }
             }
-            numStarted++;
         }
 
         public void OnActivityStopped(Activity activity)
