@@ -5,12 +5,13 @@ using Share_to_Speech;
 namespace Speech_Central_Android {
 
     /// <summary>
-    /// Only transient focus changes are handled; a permanent loss or a plain gain does not pause or
-    /// resume playback.
+    /// Only transient focus losses pause playback; a permanent loss does not pause it, and regaining
+    /// focus resumes playback.
     /// </summary>
     public class AudioFocusListener : Java.Lang.Object, AudioManager.IOnAudioFocusChangeListener {
         public void OnAudioFocusChange(AudioFocus focusChange) {
             switch (focusChange) {
+                case AudioFocus.Gain:
                 case AudioFocus.GainTransient:
                     DataClass.Vmodel.DoPlay("gainFocus");
                     break;

@@ -854,7 +854,7 @@ namespace Android.App
             case "media": MediaButton (Arg (parts, 1)); break;
             // A volume key press; a call that takes the audio focus for a while ("loss") and ends ("gain").
             case "volume": Main (() => Android.Media.AudioManager.PressVolumeKey (Arg (parts, 1) == "up")); break;
-            case "focus": Main (() => Android.Media.AudioManager.ChangeFocus (Arg (parts, 1) == "loss" ? Android.Media.AudioFocus.LossTransient : Android.Media.AudioFocus.GainTransient)); break;
+            case "focus": Main (() => Android.Media.AudioManager.ChangeFocus (Arg (parts, 1) == "loss" ? Android.Media.AudioFocus.LossTransient : Android.Media.AudioFocus.Gain)); break;
             case "print": RunQueue (); break;
             default:
                 return "commands: tap <id> | longtap <id> | longitem <list-id> <position> | type <id> <text> | menu <id> | item <list-id|dialog> <position> | drop <id> <text-or-html> | back | notification <id> <action> | speak | media <play|pause|next|previous|forward|rewind> | volume <up|down> | focus <loss|gain> | copy <text> | print | quit";

@@ -42,8 +42,8 @@ namespace Android.Media
             return AudioFocusRequest.Granted;
         }
 
-        // Another app takes or gives back the audio focus (e.g. LossTransient, GainTransient): the
-        // focus owner hears of it.
+        // Another app takes or gives back the audio focus (e.g. LossTransient, then Gain, as Android
+        // reports a regain): the focus owner hears of it.
         internal static void ChangeFocus (AudioFocus change) => focusOwner?.OnAudioFocusChange (change);
 
         // A press of a volume key: the music volume moves one step (0 to 15) and the settings'
