@@ -39,6 +39,26 @@ namespace App.Tests
         }
 
         [Fact]
+        public void PasteAssistantOffersTheSameCopiedTextOnce()
+        {
+            var dataDir = HostApp.NewDataDir("services");
+            const string copied = "Copied once, and reported again by the clipboard.";
+            HostApp.SetSetting(dataDir, "PasteAssistantMode", "1");
+
+            using var app = new HostApp(dataDir);
+            app.Until(s => s.Contains("#listView"));
+            app.Send("copy " + copied);
+            app.Until(s => s.Contains("#1 Paste assistant"));
+            // Open pastes it into the list; the offer is gone.
+            app.Send("notification 1 0");
+            app.Until(s => HostApp.Rows(s) == 1 && !s.Contains("#1 Paste assistant"));
+
+            // The clipboard reports the same text again: it is not offered a second time.
+            app.Do("copy " + copied);
+            Assert.DoesNotContain("#1 Paste assistant", app.Until(s => true));
+        }
+
+        [Fact]
         public void ThirdItemOfADayAsksForProAndTheRefusedPurchaseAddsNothing()
         {
             var dataDir = HostApp.NewDataDir("services");

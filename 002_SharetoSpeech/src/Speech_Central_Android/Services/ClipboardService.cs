@@ -49,8 +49,8 @@ namespace Speech_Central_Android.Services
                 // A URI takes precedence over text when the item has both.
                 object item1 = item.Uri != null ? (object)item.Uri : item.Text;
 
-                // Both sides are typed object, so this compares references, not string contents.
-                if (lastPaste == item1)
+                // Both sides are typed object, so this compares values through Equals, not references.
+                if (object.Equals(lastPaste, item1))
                     return;
 
                 lastPaste = item1;
