@@ -17,15 +17,18 @@ namespace Speech_Central_Android.Services
         {
             PlayerService playerService = ((PlayerService.LocalBinder)service).GetService();
             Intent intent = new Intent(Android.App.Application.Context, typeof(PlayerService));
-            // Started as well as bound so the service keeps running after the unbind.
-            Android.App.Application.Context.StartForegroundService(intent);
-
             Notification notification = Share_to_Speech.DataClass.Vmodel.AudioPlayer.InitiateNotification(playerService);
+            // Started as well as bound so the service keeps running after the unbind.
             // With no notification, StartForeground is skipped and the service stays a plain
             // started service.
             if (!(notification is null))
             {
+                Android.App.Application.Context.StartForegroundService(intent);
                 playerService.StartForeground(SERVICE_RUNNING_NOTIFICATION_ID, notification);
+            }
+            else
+            {
+                Android.App.Application.Context.StartService(intent);
             }
 
             Android.App.Application.Context.UnbindService(this);
