@@ -68,9 +68,15 @@ namespace Speech_Central_Android.ViewHolders
                 {
                     if (bitmap != null)
                     {
-                        bitmap?.Recycle();
-                        bitmap?.Dispose();
+                        Bitmap oldBitmap = bitmap;
                         bitmap = null;
+                        // Freed on the main thread so it cannot race with a pending set of the same bitmap.
+                        using Handler recycleHandler = new Handler(Looper.MainLooper);
+                        recycleHandler.Post(() =>
+                        {
+                            oldBitmap?.Recycle();
+                            oldBitmap?.Dispose();
+                        });
 
                         newBitmap = null;
                     }
@@ -117,8 +123,14 @@ namespace Speech_Central_Android.ViewHolders
                             nowSpeakingItem = thisNowSpeakingItem;
                             this.paragraph = paragraph;
                             // ImageView may only be touched on the main thread, so the set is
-                            // posted to the main looper.
-                            ttsHandler.Post(() => imageView.SetImageBitmap(newBitmap));
+                            // posted to the main looper; it is skipped there if the holder was
+                            // disposed or rebound meanwhile.
+                            ttsHandler.Post(() =>
+                            {
+                                if (!isDisposed && !(imageView is null) && newBitmap == bitmap
+                                    && paragraph == lastRequestedParagraph)
+                                    imageView.SetImageBitmap(newBitmap);
+                            });
                         }
                     }
                     else
