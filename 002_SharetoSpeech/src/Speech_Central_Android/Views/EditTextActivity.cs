@@ -21,7 +21,8 @@ namespace Speech_Central_Android.Views
             base.OnCreate(savedInstanceState);
 
             // Text loads asynchronously after the base screen is built; until it arrives the box
-            // keeps its initial contents.
+            // keeps its initial contents. If the load throws, the error is shown and the screen
+            // closes, so those contents are not saved over the item's text.
             var speechItem = Share_to_Speech.DataClass.Vmodel.ItemInfo;
 
             if (speechItem != null)
@@ -31,7 +32,11 @@ namespace Speech_Central_Android.Views
                     string text = await typeEditViewModel.GetText(speechItem);
                     TextBox.Text = text;
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    Share_to_Speech.Common.Toast.ShowError(ex.Message);
+                    this.Finish();
+                }
             }
         }
 
