@@ -76,8 +76,8 @@ namespace Speech_Central_Android.Views
         {
             var par = "Menu";
             // Maps the row to a command code: row 0 is code 2 (spell). For interactive items the
-            // spell row is removed, so codes shift by one and row 0 becomes rewind (3).
-            switch (position + 2 + (DataClass.Vmodel?.NowSpeakingItem?.IsInteractive == true ? 1 : 0))
+            // spell row is removed unless the item has chapters, so codes shift by one and row 0 becomes rewind (3).
+            switch (position + 2 + (DataClass.Vmodel?.NowSpeakingItem?.IsInteractive == true && DataClass.Vmodel?.NowSpeakingItem?.HasChapters != true ? 1 : 0))
             {
 
                 case 2:
