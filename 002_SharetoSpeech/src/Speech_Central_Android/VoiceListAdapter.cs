@@ -82,9 +82,9 @@ namespace Speech_Central_Android {
         public override int GetItemViewType(int position) {
             if (Rows.Count <= position)
                 return 0;
-            // Neural voice rows are not checked here and fall to type 0, while GetView inflates
-            // them with the same layout as device voices.
-            if (Rows[position].Voice != null || Rows[position].Title2 != null)
+            // Neural voice rows share the type of device voices, as GetView inflates them with
+            // the same layout.
+            if (Rows[position].Voice != null || Rows[position].NeuralVoice != null || Rows[position].Title2 != null)
                 return MultiSelect ? 2 : 1;
             else
                 return 0;
@@ -168,8 +168,8 @@ namespace Speech_Central_Android {
                         viewHolder.TitleTextView.Text = voiceHelper.Title2;
                     }
                     else {
-                        // Headings turn grey, but the color is never reset, so a recycled view
-                        // that later shows a voice keeps the grey text.
+                        // Headings turn grey. The color is never reset, which is safe as heading
+                        // views have their own view type and are recycled only for headings.
                         viewHolder.TitleTextView.SetTextColor(Android.Graphics.Color.Gray);
                         viewHolder.TitleTextView.Text = voiceHelper.Title;
                     }
