@@ -173,13 +173,16 @@ namespace App.Tests
         }
     }
 
-    /// <summary>Serves pages by path on 127.0.0.1 (any other path: the first page); Url is its address.</summary>
+    /// <summary>
+    /// Serves pages by path on 127.0.0.1 (any other path: the first page); Url is its address. A serve
+    /// function, if given, sees each request first (e.g. to set or check cookies) and may answer a page itself.
+    /// </summary>
     internal sealed class LocalSite : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         public readonly string Url = "http://127.0.0.1:" + HostApp.FreePort() + "/";
 
-        public LocalSite(Dictionary<string, string> pages)
+        public LocalSite(Dictionary<string, string> pages, Func<HttpListenerContext, string> serve = null)
         {
             listener.Prefixes.Add(Url);
             listener.Start();
@@ -188,7 +191,8 @@ namespace App.Tests
                 while (listener.IsListening)
                 {
                     var context = await listener.GetContextAsync();
-                    if (!pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out var page))
+                    string page = serve?.Invoke(context);
+                    if (page == null && !pages.TryGetValue(context.Request.Url.AbsolutePath.TrimStart('/'), out page))
                         page = pages.Values.First();
                     var body = Encoding.UTF8.GetBytes(page);
                     context.Response.ContentType = "text/html; charset=utf-8";

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Com.Telvoto.Pdfbox.Pdmodel;
 using Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image;
@@ -242,6 +244,81 @@ namespace App.Tests
             using var app = new HostApp(dataDir, HostApp.Share(site.Url + "story.html"));
             var screen = app.Until(s => HostApp.Rows(s) == 1);
             Assert.Contains("\"The bakery opens at dawn\"", screen);
+        }
+
+        [Fact]
+        public void CookiesSavedInTheBrowserAreSentWithALinkSharedLater()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            const string session = "c2lnbmVkIGlu==";
+            // The site signs the browser in with two cookies (the session a base64 value ending in "=");
+            // its members' page is shown only with that session.
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                [""] = page("Valley News", "Valley News", "", "You are signed in."),
+                ["members.html"] = page("Members | Valley News", "Notes for members", "",
+                    "The members' walk this month follows the old mill stream from the bridge to the waterfall above the village.",
+                    "Bring sturdy boots, because the path along the stream is muddy after the rain of the last few weeks.",
+                    "We meet at the bridge at ten o'clock on Sunday and expect to be back at the village hall for lunch.")
+            }, context =>
+            {
+                if (context.Request.Url.AbsolutePath == "/")
+                {
+                    context.Response.AppendCookie(new Cookie("session", session));
+                    context.Response.AppendCookie(new Cookie("theme", "dark"));
+                }
+                return context.Request.Url.AbsolutePath == "/members.html" && context.Request.Cookies["session"]?.Value != session ? page("Valley News", "Please sign in", "", "Please sign in.") : null;
+            });
+            HostApp.SetSetting(dataDir, "SearchEngine", site.Url);
+
+            // A menu action of the browser saves its cookies for the site.
+            using (var app = new HostApp(dataDir, "--activity", "WebActivity"))
+            {
+                app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
+                app.Send("tap button1");
+                app.Send("menu action_search_engine");
+                app.Until(s => s.Contains("-- dialog: Search engine"));
+                app.Send("tap button2");
+                for (int i = 0; i < 60 && Regex.Matches(File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1), "\"Domain\":\"127.0.0.1\"").Count < 2; i++)
+                    Thread.Sleep(500);
+            }
+            using (var app = new HostApp(dataDir, HostApp.Share(site.Url + "members.html")))
+            {
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
+                Assert.Contains("\"Notes for members\"", screen);
+            }
+        }
+
+        [Fact]
+        public void HomePageInTheBrowserIsJustSpoken()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                [""] = page("Garden Club", "The garden club meets on Thursday", "",
+                    "The garden club meets on Thursday evening in the village hall to plan the spring planting of the green.",
+                    "Members are asked to bring seeds they have saved from last year, so that they can be shared among the others.",
+                    "After the meeting there will be tea and a short talk about growing beans on the windy side of the hill.")
+            });
+            HostApp.SetSetting(dataDir, "SearchEngine", site.Url);
+
+            // On a site's home page the app asks: save the article, or just speak (the page's link).
+            using (var app = new HostApp(dataDir, "--activity", "WebActivity"))
+            {
+                app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
+                app.Send("tap button1");
+                app.Send("menu action_search_help");
+                app.Until(s => s.Contains("-- dialog: Help"));
+                app.Send("tap button3");
+                app.Until(s => s.Contains("== (no activity)"));
+                for (int i = 0; i < 60 && !File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1).Contains("The garden club"); i++)
+                    Thread.Sleep(500);
+            }
+            using (var app = new HostApp(dataDir))
+            {
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
+                Assert.Contains("\"The garden club meets on Thursday\"", screen);
+            }
         }
     }
 }

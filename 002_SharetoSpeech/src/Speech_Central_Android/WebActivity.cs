@@ -161,8 +161,8 @@ namespace Speech_Central_Android
             // is on screen now and not to the home URL.
             url = webView.Url;
 
-            // This Uri item is used only for the broadcast branch. If the page is not an article
-            // and PivotIndex is not 3, nothing is queued.
+            // This Uri item is used for the non-article branches. If the page is not an article
+            // and PivotIndex is neither 0 nor 3, nothing is queued.
             TempData tempData = new Share_to_Speech.Data.TempData { Type = TempDataType.Uri, Text = url, ParentFolderId = DataClass.Vmodel.FolderId, Source= source};
             if (IsArticle)
             {
@@ -206,6 +206,14 @@ namespace Speech_Central_Android
                     await DataClass.StartAddToBroadcasts(tempDataList);
                 });
             }
+            else if (DataClass.Vmodel.PivotIndex == 0)
+            {
+                Task.Run(async () => {
+                    List<TempData> tempDataList = new List<TempData>();
+                    tempDataList.Add(tempData);
+                    await DataClass.StartAddToSpeechList(tempDataList);
+                });
+            }
             // The activity closes right away, while the queuing tasks keep running in the
             // background.
             Finish();
@@ -231,9 +239,9 @@ namespace Speech_Central_Android
                 for (int i=0; i< cookieValues.Length; i++)
                 {
                     // Empty pieces are dropped, so "a=" gives a Name with no Value. A value that
-                    // contains '=' keeps only its first segment.
-                    string[] cookie = cookieValues[i].Split('=', StringSplitOptions.RemoveEmptyEntries);
-                    Cookie cookieData = new Cookie { Name = cookie[0],  Domain = domain};
+                    // contains '=' is kept whole.
+                    string[] cookie = cookieValues[i].Split('=', 2, StringSplitOptions.RemoveEmptyEntries);
+                    Cookie cookieData = new Cookie { Name = cookie[0].Trim(),  Domain = domain};
                     if (cookie.Length > 1)
                     {
                         cookieData.Value = cookie[1];
