@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Com.Telvoto.Pdfbox.Pdmodel;
 using Com.Telvoto.Pdfbox.Pdmodel.Graphics.Image;
@@ -71,6 +73,29 @@ namespace App.Tests
             Assert.DoesNotContain("Contact us", screen);
             // The language identified for it is saved with the item.
             Assert.Contains("\"Language\":\"fr\"", File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1));
+        }
+
+        [Fact]
+        public void SharedAtomFeedIsReadWithItsSummariesAndContent()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                ["notes.xml"] = "<?xml version=\"1.0\" encoding=\"utf-8\"?><feed xmlns=\"http://www.w3.org/2005/Atom\" xml:lang=\"en\"><title>Garden Notes</title>"
+                    + "<entry><title>Planting garlic in autumn</title><link rel=\"alternate\" href=\"/garlic.html\"/>"
+                    + "<summary>Garlic cloves go into the ground before the first frost so that their roots can settle.</summary></entry>"
+                    + "<entry><title>Storing apples for winter</title><link rel=\"alternate\" href=\"/apples.html\"/>"
+                    + "<content type=\"html\">&lt;p&gt;Apples keep best in a cool dark shed, wrapped one by one in paper.&lt;/p&gt;</content></entry></feed>"
+            });
+
+            // With the default summary setting, each entry is read with its summary or content.
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "notes.xml"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"Garden Notes\"", screen);
+            app.Send("item listView 0");
+            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains("Storing apples for winter"));
+            Assert.Contains("Garlic cloves go into the ground before the first frost", screen);
+            Assert.Contains("Apples keep best in a cool dark shed", screen);
         }
 
         [Fact]
@@ -179,6 +204,120 @@ namespace App.Tests
                 var screen = app.Until(s => HostApp.Rows(s) == 1);
                 Assert.Contains("\"How quiet rivers shape the valley\"", screen);
                 Assert.Contains("127.0.0.1", screen);
+            }
+        }
+
+        [Fact]
+        public void LinkWhosePagesRefreshToEachOtherIsReadOnce()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            var pages = new Dictionary<string, string>();
+            using var site = new LocalSite(pages);
+            // Two pages whose meta refresh names the other: the second is read, the first is not asked for again.
+            pages["first.html"] = page("Moved", "This story has moved", "<meta http-equiv=\"refresh\" content=\"0; url='" + site.Url + "second.html'\">", "It has moved.");
+            pages["second.html"] = page("Harbour lights", "The harbour lights come back", "<meta http-equiv=\"refresh\" content=\"0; url='" + site.Url + "first.html'\">",
+                "The old harbour lights were switched on again last night after the fishermen raised the money to repair the wiring.",
+                "Boats coming home after dark can once more see the narrow entrance between the two stone piers of the harbour.",
+                "The lights will stay on every night through the winter, when the fog rolls in from the sea most evenings.");
+
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "first.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"The harbour lights come back\"", screen);
+        }
+
+        [Fact]
+        public void ScriptInTheHeadIsNoRedirectOfTheBodyOnload()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            var pages = new Dictionary<string, string>();
+            using var site = new LocalSite(pages);
+            // The body's onload starts a clock; the address in the head's script is only a home link.
+            pages["story.html"] = page("Bakery | Town", "The bakery opens at dawn", "<script>function home() { window.location = '" + site.Url + "index.html'; }</script>",
+                "The bakery on the square opens at dawn, and by six o'clock a queue of early workers already reaches the corner.",
+                "Its rye bread is baked in a wood oven that the baker's grandfather built from bricks of the old town wall.",
+                "On Saturdays the baker also makes small honey cakes, which are usually sold out long before nine o'clock.").Replace("<body>", "<body onload=\"startClock()\">");
+            pages["index.html"] = page("Town", "Welcome to the town pages", "",
+                "These pages list the shops, the markets and the opening hours of the town hall for visitors and residents.",
+                "The market on the square is held every Wednesday and Saturday morning, whatever the weather may be.",
+                "The town hall is open on weekdays from nine until four, and on the first Saturday of each month.");
+
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "story.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Contains("\"The bakery opens at dawn\"", screen);
+        }
+
+        [Fact]
+        public void CookiesSavedInTheBrowserAreSentWithALinkSharedLater()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            const string session = "c2lnbmVkIGlu==";
+            // The site signs the browser in with two cookies (the session a base64 value ending in "=");
+            // its members' page is shown only with that session.
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                [""] = page("Valley News", "Valley News", "", "You are signed in."),
+                ["members.html"] = page("Members | Valley News", "Notes for members", "",
+                    "The members' walk this month follows the old mill stream from the bridge to the waterfall above the village.",
+                    "Bring sturdy boots, because the path along the stream is muddy after the rain of the last few weeks.",
+                    "We meet at the bridge at ten o'clock on Sunday and expect to be back at the village hall for lunch.")
+            }, context =>
+            {
+                if (context.Request.Url.AbsolutePath == "/")
+                {
+                    context.Response.AppendCookie(new Cookie("session", session));
+                    context.Response.AppendCookie(new Cookie("theme", "dark"));
+                }
+                return context.Request.Url.AbsolutePath == "/members.html" && context.Request.Cookies["session"]?.Value != session ? page("Valley News", "Please sign in", "", "Please sign in.") : null;
+            });
+            HostApp.SetSetting(dataDir, "SearchEngine", site.Url);
+
+            // A menu action of the browser saves its cookies for the site.
+            using (var app = new HostApp(dataDir, "--activity", "WebActivity"))
+            {
+                app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
+                app.Send("tap button1");
+                app.Send("menu action_search_engine");
+                app.Until(s => s.Contains("-- dialog: Search engine"));
+                app.Send("tap button2");
+                for (int i = 0; i < 60 && Regex.Matches(File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1), "\"Domain\":\"127.0.0.1\"").Count < 2; i++)
+                    Thread.Sleep(500);
+            }
+            using (var app = new HostApp(dataDir, HostApp.Share(site.Url + "members.html")))
+            {
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
+                Assert.Contains("\"Notes for members\"", screen);
+            }
+        }
+
+        [Fact]
+        public void HomePageInTheBrowserIsJustSpoken()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                [""] = page("Garden Club", "The garden club meets on Thursday", "",
+                    "The garden club meets on Thursday evening in the village hall to plan the spring planting of the green.",
+                    "Members are asked to bring seeds they have saved from last year, so that they can be shared among the others.",
+                    "After the meeting there will be tea and a short talk about growing beans on the windy side of the hill.")
+            });
+            HostApp.SetSetting(dataDir, "SearchEngine", site.Url);
+
+            // On a site's home page the app asks: save the article, or just speak (the page's link).
+            using (var app = new HostApp(dataDir, "--activity", "WebActivity"))
+            {
+                app.Until(s => s.Contains("-- dialog") && s.Contains("#webView " + site.Url));
+                app.Send("tap button1");
+                app.Send("menu action_search_help");
+                app.Until(s => s.Contains("-- dialog: Help"));
+                app.Send("tap button3");
+                app.Until(s => s.Contains("== (no activity)"));
+                for (int i = 0; i < 60 && !File.ReadAllText(Path.Combine(dataDir, "files", "localspeechstore.db"), Encoding.Latin1).Contains("The garden club"); i++)
+                    Thread.Sleep(500);
+            }
+            using (var app = new HostApp(dataDir))
+            {
+                var screen = app.Until(s => HostApp.Rows(s) == 1);
+                Assert.Contains("\"The garden club meets on Thursday\"", screen);
             }
         }
     }
