@@ -1,4 +1,4 @@
-// Stand-in for Play Core's ReviewManagerFactory (namespace as the app imports it in DataClass.2.cs):
+// Stand-in for Play Core's ReviewManagerFactory (namespace as the app imports it in DataClass.Pdf.cs):
 // makes the review manager of Xamarin.Google.Android.Play.Core.Review.
 using Xamarin.Google.Android.Play.Core.Review;
 
