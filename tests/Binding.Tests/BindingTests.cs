@@ -1,4 +1,4 @@
-// Issue 2: the PDF binding (001) over the in-process JVM: write a PDF with the binding, read it back as the app does.
+// The PDF binding (001) over the in-process JVM: write a PDF with the binding, read it back as the app does.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Issue 3: the jobs of the PDF binding (001) beyond reading text: merge/split, forms and FDF, encryption,
+// The jobs of the PDF binding (001) beyond reading text: merge/split, forms and FDF, encryption,
 // TrueType fonts and AFM metrics, annotations, images and content stream parsing, each on input the test makes.
 using System;
 using System.Collections.Generic;
@@ -22,11 +22,11 @@ using Xunit;
 
 namespace Binding.Tests
 {
-	public class Issue3Tests : IDisposable
+	public class BindingJobsTests : IDisposable
 	{
-		readonly string dir = Path.Combine (Path.GetTempPath (), "issue3-" + Guid.NewGuid ().ToString ("N"));
+		readonly string dir = Path.Combine (Path.GetTempPath (), "bindingjobs-" + Guid.NewGuid ().ToString ("N"));
 
-		public Issue3Tests ()
+		public BindingJobsTests ()
 		{
 			Directory.CreateDirectory (dir);
 		}
