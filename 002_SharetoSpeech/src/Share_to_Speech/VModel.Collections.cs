@@ -168,11 +168,10 @@ namespace Share_to_Speech
 				if (thisPivotIndex == 4)
 				{
 					var result = await orderQuery(SpeechItems.Table.Where(x => x.CollectionIndex == 4)).ToListAsync();
-					var queryResult4 = result;
 
 					// In deleted items, a child is listed on its own only when its parent folder
 					// was not deleted with it. An item with a null parent always shows.
-					return new ObservableCollection<SpeechItem>(queryResult4.Where(x => x.IsFolder == true || x.ParentFolderId == null || queryResult4.Any(y => y.IsFolder == true && y.Id == x.ParentFolderId) == false));
+					return new ObservableCollection<SpeechItem>(result.Where(x => x.IsFolder == true || x.ParentFolderId == null || result.Any(y => y.IsFolder == true && y.Id == x.ParentFolderId) == false));
 				}
 
 				return new ObservableCollection<SpeechItem>();

@@ -582,18 +582,17 @@ namespace Share_to_Speech
         public async Task LoadParagraphs(int chapter)
         {
             var thisNowSpeakingItem = NowSpeakingItem;
-            var c = chapter;
             areParagraphsLoading = true;
             if (thisNowSpeakingItem != null)
             {
-                var textresult = await GetChapterText(thisNowSpeakingItem, c);
+                var textresult = await GetChapterText(thisNowSpeakingItem, chapter);
                 // Empty text means the chapter file could not be read, so the item is dropped.
                 if (string.IsNullOrEmpty(textresult.Item1))
                 {
                     await SetNowSpeakingItem(null);
                     return;
                 }
-                await LoadParagraphs(textresult.Item1, thisNowSpeakingItem, c);
+                await LoadParagraphs(textresult.Item1, thisNowSpeakingItem, chapter);
             }
             areParagraphsLoading = false;
         }
