@@ -496,7 +496,7 @@ namespace Share_to_Speech
                         bool wifiConnectionMatch = CrossConnectivity.Current.ConnectionTypes.ToList().Contains(wifiType);
                         connectionFulfilled = typeConnectionMatch & connectionSetting;
 
-                        using (var cm = (ConnectivityManager) ((Activity) Xamarin.Essentials.Platform.CurrentActivity)
+                        using (var cm = (ConnectivityManager) Xamarin.Essentials.Platform.CurrentActivity
                             .GetSystemService(Context.ConnectivityService))
                         {
                             connectionFulfilled = connectionFulfilled &&
