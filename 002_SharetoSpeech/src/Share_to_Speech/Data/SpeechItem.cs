@@ -616,16 +616,20 @@ namespace Share_to_Speech.Data
                 int position = _paragraph - 1;
 
                 DataClass.Vmodel.Paragraphs.Wait();
-
-                if (position >= 0 && DataClass.Vmodel.ParagraphsCount > position)
+                try
                 {
-                    double cps = DataClass.GetCps(Language);
-                    result += DataClass.Vmodel.Paragraphs.Collection.Take(position)
-                        .Sum(x => x.Text.Length) / cps;
-                    ok = result;
+                    if (position >= 0 && DataClass.Vmodel.ParagraphsCount > position)
+                    {
+                        double cps = DataClass.GetCps(Language);
+                        result += DataClass.Vmodel.Paragraphs.Collection.Take(position)
+                            .Sum(x => x.Text.Length) / cps;
+                        ok = result;
+                    }
                 }
-
-                DataClass.Vmodel.Paragraphs.Release();
+                finally
+                {
+                    DataClass.Vmodel.Paragraphs.Release();
+                }
             }
             catch
             {
