@@ -455,7 +455,7 @@ namespace Share_to_Speech.Data
         {
             get
             {
-                // RefreshImage sets emptyPath, which makes every item image resolve to an empty
+                // While RefreshImage holds emptyPath set, every item image resolves to an empty
                 // string.
                 if (emptyPath || WebLink == "scan")
                     return "";
@@ -484,16 +484,16 @@ namespace Share_to_Speech.Data
 
         bool emptyPath = false;
         /// <summary>
-        /// Raises SmallImagePath twice, 10 ms apart. The first time it carries the stored path; the
-        /// second time emptyPath is set.
+        /// Raises SmallImagePath twice, 10 ms apart. The first time emptyPath is set, so it is empty;
+        /// the second time it carries the item's image path again.
         /// </summary>
         public async Task RefreshImage()
         {
-            emptyPath = false;
+            emptyPath = true;
             onPropertyChanged("SmallImagePath");
 
             await Task.Delay(10);
-            emptyPath = true;
+            emptyPath = false;
             onPropertyChanged("SmallImagePath");
         }
 
