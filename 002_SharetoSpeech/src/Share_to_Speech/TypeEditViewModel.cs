@@ -49,8 +49,8 @@ namespace Share_to_Speech
         }
 
         /// <summary>
-        /// Returns true for any non-null text, even though the save of an existing item keeps
-        /// running in the background after it returns.
+        /// Returns true for any non-null text. The save of an existing item is awaited, so an
+        /// error in it is shown.
         /// </summary>
         public async Task<bool> Save(string thisText, string title = null, bool IsSSML=false)
         {
@@ -104,7 +104,7 @@ namespace Share_to_Speech
             {
                 try
                 {
-                    Task.Run(async () =>
+                    await Task.Run(async () =>
                     {
                         if (!string.IsNullOrEmpty(title))
                         {
