@@ -99,6 +99,32 @@ namespace App.Tests
         }
 
         [Fact]
+        public void SharedPageOfHeadlinesIsListedWithoutASecondWebViewFetch()
+        {
+            var dataDir = HostApp.NewDataDir("import");
+            var headlines = new[] { "The old mill reopens as a museum", "The stone bridge is repaired after the floods", "The Saturday market moves to the square",
+                "The village school gets a new library", "The church choir sings at the harvest fair", "The orchard on the hill is planted again" };
+            var body = new StringBuilder();
+            for (int i = 0; i < headlines.Length; i++)
+                body.Append("<h2><a href=\"/story-" + i + ".html\">" + headlines[i] + "</a></h2><p>" + headlines[i]
+                    + ", as the people of the valley heard this week, and the town paper tells the whole story on its own page.</p>");
+            int requests = 0;
+            using var site = new LocalSite(new Dictionary<string, string>
+            {
+                ["news.html"] = "<!DOCTYPE html><html><head><title>Valley News</title></head><body><main>" + body + "</main></body></html>"
+            }, context => { Interlocked.Increment(ref requests); return null; });
+
+            // Its linked headlines make it an index: fetched, tried in the web view, then fetched once
+            // more as a list of its six headlines, which is long enough to need no web view.
+            using var app = new HostApp(dataDir, HostApp.Share(site.Url + "news.html"));
+            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            Assert.Equal(3, requests);
+            app.Send("item listView 0");
+            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains(headlines[5]));
+            Assert.Contains(headlines[0], screen);
+        }
+
+        [Fact]
         public void LinkThatCannotBeFetchedEndsInTheErrorMessage()
         {
             var dataDir = HostApp.NewDataDir("import");

@@ -1148,9 +1148,9 @@ namespace Share_to_Speech
                                     });
                                 }
 
-                                // A list with fewer than 5 non-title paragraphs gets one more try
+                                // A list with fewer than 5 linked titles gets one more try
                                 // through the web view when that is possible.
-                                if ((!forceWebView && webViewAvailable) && paras.Where(x => !x.IsTitle).Count() < 5)
+                                if ((!forceWebView && webViewAvailable) && paras.Where(x => x.IsTitle).Count() < 5)
                                 {
                                     return await tempDataToString(data, addDate, wrongTitles, noLanguageCheck, true);
                                 }
