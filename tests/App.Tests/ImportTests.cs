@@ -117,10 +117,10 @@ namespace App.Tests
             // Its linked headlines make it an index: fetched, tried in the web view, then fetched once
             // more as a list of its six headlines, which is long enough to need no web view.
             using var app = new HostApp(dataDir, HostApp.Share(site.Url + "news.html"));
-            var screen = app.Until(s => HostApp.Rows(s) == 1);
+            app.Until(s => HostApp.Rows(s) == 1);
             Assert.Equal(3, requests);
             app.Send("item listView 0");
-            screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains(headlines[5]));
+            var screen = app.Until(s => s.Contains("ParagraphsActivity") && s.Contains(headlines[5]));
             Assert.Contains(headlines[0], screen);
         }
 
